@@ -125,7 +125,7 @@ namespace LibraryP2
             bool bRet = false;
             // Fixed buffer handed to native code, which fills entries in place. It holds at most
             // 1500 lines per call.
-            string[] sLines = new string[1500];
+            IntPtr[] sLines = new IntPtr[1500];
             // IndexOut comes back as the index of the last filled line, not a count. A false
             // return marks the end of the NC data.
             bRet = LibReadP2.L_Api_Load_Data_from_P2(bDebug, ref IndexOut, ref iPcode, sLines);
@@ -136,7 +136,7 @@ namespace LibraryP2
                 sLinesOut = new string[IndexOut + 1];
                 for (int i = 0; i <= IndexOut; i++)
                 {
-                    sLinesOut[i] = sLines[i];
+                    sLinesOut[i] = Marshal.PtrToStringAnsi(sLines[i]);
                 }
             }
             else
@@ -215,7 +215,7 @@ namespace LibraryP2
               bool bDebug,
               ref int IndexOut,
               ref int iPcode,
-              [In, Out]string[] sLines       // both from and to VB side
+              [In, Out]IntPtr[] sLines       // both from and to VB side
               );
 
             /// <summary> gestione TMATRIX - SETUP INIZIALE

@@ -6,7 +6,7 @@ namespace LibraryP2
     /// Holds the parameter index tables for every record kind of the toolpath file. The class has
     /// no state. Callers use it only through the nested enum.
     /// </summary>
-    public class ClassPPARMS
+    public partial class ClassPPARMS
     {
         #region pParametersNumber
         #region MOVE

@@ -96,8 +96,8 @@ namespace LibraryP2
                 if (LibraryCL.Utils.withinTolerance(Iv, dbZero, dbTol) && LibraryCL.Utils.withinTolerance(Jv, dbZero, dbTol) && LibraryCL.Utils.withinTolerance(Kv, dbOne, dbTol))
                 {
                     OK = LibraryCL.Utils.New_Parse(P2_LINE.sLines[22], ref Iv);
-                    OK = LibraryCL.Utils.New_Parse(P2_LINE.sLines[15], ref Jv);
-                    OK = LibraryCL.Utils.New_Parse(P2_LINE.sLines[16], ref Kv);
+                    OK = LibraryCL.Utils.New_Parse(P2_LINE.sLines[23], ref Jv);
+                    OK = LibraryCL.Utils.New_Parse(P2_LINE.sLines[24], ref Kv);
                 }
 
                 OK = LibraryCL.Utils.New_Parse(P2_LINE.sLines[37], ref Feed);
@@ -602,8 +602,8 @@ namespace LibraryP2
                 TokensL19[0] = sLinesHead[3];
                 TokensL19[1] = sLinesHead[6];
                 TokensL19[2] = "$$-> TRANS / 0.0000000000, 0.0000000000, 0.0000000000";
-                // Joins header lines 11 and 12 into one token.
-                TokensL19[3] = sLinesHead[11].Trim() + sLinesHead[12].Trim() + sLinesHead[12].Trim();
+                // Joins header lines 11 to 13 into one token.
+                TokensL19[3] = sLinesHead[11].Trim() + sLinesHead[12].Trim() + sLinesHead[13].Trim();
                 TokensL19[4] = sLinesHead[15];
                 TokensL19[5] = sLinesHead[16];
                 TokensL19[6] = sLinesHead[17];
@@ -955,6 +955,67 @@ namespace LibraryP2
 
             LibraryCL.MainCL.writeLineS2FeatFile(globFeatNo.sFeatnoFileName[globFeatNo.Index], 4, TokensL36);
             return OK;
+        }
+
+        /// <summary>
+        /// Writes an arc: FEDRAT when the feed (slot 43) changes, the CIRCLE line with the centre
+        /// (slots 7 to 9), the arc axis (slots 23 to 25) and the radius (slot 37), then the GOTO to
+        /// the end point (slots 4 to 6).
+        /// </summary>
+        public static bool writeOpt_87(ClassPPARMS.pcode_ARC P2_ARC, bool bUnits, LibraryCL.ClassVar.clFeatNo globFeatNo, LibraryCL.ClassVar.clTools globTools, ref float Iv, ref float Jv, ref float Kv)
+        {
+            string[] s = P2_ARC.sLines;
+            P2_ARC.Index = writeArc(s[43], s[7] + ", " + s[8] + ", " + s[9] + ", " + s[23] + ", " + s[24] + ", " + s[25] + ", " + s[37],
+                s[4] + ", " + s[5] + ", " + s[6], bUnits, globFeatNo, globTools, Iv, Jv, Kv);
+            return true;
+        }
+
+        /// <summary>
+        /// Writes a 4-axis arc: centre from slots 9 and 10 at the end height (slot 16), the tool
+        /// axis, the radius from slot 11, the end point from slots 14 to 16 and the feed from slot
+        /// 18.
+        /// </summary>
+        public static bool writeOpt_107(ClassPPARMS.pcode_ARC_4XPC P2_ARC_4XPC, bool bUnits, LibraryCL.ClassVar.clFeatNo globFeatNo, LibraryCL.ClassVar.clTools globTools, float Iv, float Jv, float Kv)
+        {
+            string[] s = P2_ARC_4XPC.sLines;
+            P2_ARC_4XPC.Index = writeArc(s[18], s[9] + ", " + s[10] + ", " + s[16] + string.Format(", {0}, {1}, {2}, ", Iv, Jv, Kv) + s[11],
+                s[14] + ", " + s[15] + ", " + s[16], bUnits, globFeatNo, globTools, Iv, Jv, Kv);
+            return true;
+        }
+
+        /// <summary>
+        /// Writes a wire-cut arc: centre from slots 29 and 30 at the XY height (slot 6), the tool
+        /// axis, the radius from slot 31, the end point from slots 38 to 40 and the feed from slot
+        /// 34.
+        /// </summary>
+        public static bool writeOpt_119(ClassPPARMS.pcode_ARC_WC P2_ARC_WC, bool bUnits, LibraryCL.ClassVar.clFeatNo globFeatNo, LibraryCL.ClassVar.clTools globTools, float Iv, float Jv, float Kv)
+        {
+            string[] s = P2_ARC_WC.sLines;
+            P2_ARC_WC.Index = writeArc(s[34], s[29] + ", " + s[30] + ", " + s[6] + string.Format(", {0}, {1}, {2}, ", Iv, Jv, Kv) + s[31],
+                s[38] + ", " + s[39] + ", " + s[40], bUnits, globFeatNo, globTools, Iv, Jv, Kv);
+            return true;
+        }
+
+        /// <summary>
+        /// The arc lines shared by the three arc records; returns the GOTO count of the feature,
+        /// which the caller stamps into the record.
+        /// </summary>
+        private static int writeArc(string sFeed, string sCircle, string sEnd, bool bUnits, LibraryCL.ClassVar.clFeatNo globFeatNo, LibraryCL.ClassVar.clTools globTools, float Iv, float Jv, float Kv)
+        {
+            string[] TokensArc = new string[3];
+            int iIdx = 0;
+            float Feed = 0.0f;
+
+            LibraryCL.Utils.New_Parse(sFeed, ref Feed);
+            if (!LibraryCL.Utils.withinTolerance(globTools.fFeedrate[globTools.Index], Feed, 0.0001))
+            {
+                globTools.fFeedrate[globTools.Index] = Feed;
+                TokensArc[iIdx++] = "FEDRAT / " + Feed + (bUnits ? ", MMPM" : ", IPM");
+            }
+            TokensArc[iIdx++] = "CIRCLE / " + sCircle;
+            TokensArc[iIdx] = "GOTO / " + sEnd + string.Format(", {0}, {1}, {2}", Iv, Jv, Kv);
+            LibraryCL.MainCL.writeLineS2FeatFile(globFeatNo.sFeatnoFileName[globFeatNo.Index], iIdx, TokensArc);
+            return ++globFeatNo.indexLines[globFeatNo.Index];
         }
     }
 }

@@ -853,7 +853,7 @@ namespace LibraryP2
         /// incoming data : sLines[] is no longer of fixed number of fields
         /// We specify fields on length of area and then we read at fixed addresses
         /// </summary>
-        public static bool updateOpt_150(ref LibraryCL.ClassPPARMS.pcode_TMATRIX _TMATRIX, string[] sLines, ref bool bTmatrix)
+        public static bool updateOpt_150(ref ClassPPARMS.pcode_TMATRIX _TMATRIX, string[] sLines, ref bool bTmatrix)
         {
             bool bRet = true;
             int ix = -1;

@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.Windows.Forms;
 using LibraryCL;
-using CoPPer;
 
 namespace LibraryP2
 {

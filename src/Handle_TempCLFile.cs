@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using LibraryCL;
+using ClassVar = LibraryCL.ClassVar;
 using LibraryP2;
 using System.Windows.Forms;
 

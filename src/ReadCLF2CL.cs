@@ -3,10 +3,6 @@ using System.IO;
 using LibraryCL;
 using LibraryCL.ClassVar;
 
-using ClassMainP2;
-using ClassPPARMSPlib; // ClassPPARMS
-using ClassUtils;
-using ClassUtils1;
 
 namespace LibraryP2
 {
@@ -19,7 +15,7 @@ namespace LibraryP2
         /// </summary>
         public static bool OpenP2clfFile4Tools(bool bDebug, Int32[] iToolColor, string FileName, String sTempFolder, clTools globTools, clFeatNo globFeatNo, ref ClassPPARMS.pcode_TMATRIX M_TMATRIX, ref bool bUnits, ref String sMsg, ref string sMachineMode)
         {
-            ClassPPARMS.pcode_TMATRIX MACHINE_TMATRIX = new ClassPPARMSPlib.ClassPPARMS.pcode_TMATRIX();
+            ClassPPARMS.pcode_TMATRIX MACHINE_TMATRIX = new ClassPPARMS.pcode_TMATRIX();
             bool bM_TMATRIX = false;
             MainPCODE.PreSetAllVar();
             bool bContinue = false;
@@ -47,14 +43,14 @@ namespace LibraryP2
                 {
                     using (StreamReader sr = new StreamReader(FileName))
                     {
-                        ClassMainP2.ClassMainP2.swOutTmpCLF = new StreamWriter(fileNameClOut);
+                        ClassMainP2.swOutTmpCLF = new StreamWriter(fileNameClOut);
                         // The first line is consumed here and never parsed. It only decides
                         // whether the file-name header goes into the temporary copy, so an empty
                         // file leaves the copy empty.
                         LINE = sr.ReadLine();
                         if (LINE != null)
                         {
-                            ClassMainP2.ClassMainP2.swOutTmpCLF.WriteLine(FileName + @" FILE");
+                            ClassMainP2.swOutTmpCLF.WriteLine(FileName + @" FILE");
                         }
                         while ((LINE = sr.ReadLine()) != null)
                         {
@@ -66,7 +62,7 @@ namespace LibraryP2
                             {
                                 A1 = "";
                                 Tok = new String[20];
-                                CurrentLineNo = ClassUtils.ClassUtils.readVAR(LINE, out Tok, out A1);
+                                CurrentLineNo = ClassUtils.readVAR(LINE, out Tok, out A1);
                             }
                             if (CurrentLineNo > -1)
                             {
@@ -83,7 +79,7 @@ namespace LibraryP2
                                 M_TMATRIX = MACHINE_TMATRIX;
                             }
                         }
-                        ClassMainP2.ClassMainP2.swOutTmpCLF.Close();
+                        ClassMainP2.swOutTmpCLF.Close();
                         sr.Close();
                     } //using
                 }
@@ -120,7 +116,7 @@ namespace LibraryP2
         public static bool OpenP2binFile4Tools(bool bDebug, Int32[] iToolColor, string FileName, String sTempFolder, clTools globTools, clFeatNo globFeatNo, ref ClassPPARMS.pcode_TMATRIX M_TMATRIX, ref bool bUnits, ref String sMsg, ref string sMachineMode)
         {
             MainPCODE.PreSetAllVar();
-            ClassPPARMS.pcode_TMATRIX MACHINE_TMATRIX = new ClassPPARMSPlib.ClassPPARMS.pcode_TMATRIX();
+            ClassPPARMS.pcode_TMATRIX MACHINE_TMATRIX = new ClassPPARMS.pcode_TMATRIX();
             bool bM_TMATRIX = false;
             bool Ret = false;
             bool bXX222 = false;
@@ -156,7 +152,7 @@ namespace LibraryP2
             {
                 try
                 {
-                    bOpen = ClassMainP2.ClassMainP2.open_closeP2toSaveTPE(true, FileName);
+                    bOpen = ClassMainP2.open_closeP2toSaveTPE(true, FileName);
                     if (!bOpen)
                     {
                         BinFile = @"Error Open File <PJO> Input = " + FileName;
@@ -170,7 +166,7 @@ namespace LibraryP2
                     // The debug dump exists only when bDebug is set, and its Close below is
                     // guarded the same way.
                     if (bDebug) swOutTmp = new StreamWriter(BinFileTxt);
-                    ClassMainP2.ClassMainP2.swOutTmpCLF = new StreamWriter(fileNameClOut1);
+                    ClassMainP2.swOutTmpCLF = new StreamWriter(fileNameClOut1);
                     while (Ret)
                     {
                         FC = 0;
@@ -179,7 +175,7 @@ namespace LibraryP2
                         // A fresh array for every record keeps tokens from a longer earlier record
                         // from leaking into a shorter one.
                         TOK = new String[50];
-                        Ret = ClassMainP2.ClassMainP2.getFunFromSC(bDebug, ref Cur_C, ref TMILL, ref TOK);
+                        Ret = ClassMainP2.getFunFromSC(bDebug, ref Cur_C, ref TMILL, ref TOK);
 
                         if (Ret)
                         {
@@ -190,7 +186,7 @@ namespace LibraryP2
                             {
                                 // The header is written once, before the first record that was
                                 // read successfully.
-                                ClassMainP2.ClassMainP2.swOutTmpCLF.WriteLine(fileNameClOut + @" FILE");
+                                ClassMainP2.swOutTmpCLF.WriteLine(fileNameClOut + @" FILE");
                             }
                             if (FC == 100)
                             {
@@ -222,13 +218,13 @@ namespace LibraryP2
                             }
                             if (bDebug)
                             {
-                                ClassMainSF.Handle_TempCLFile.SaveDebugFile(swOutTmp, Cur_C, TOK);
+                                Handle_TempCLFile.SaveDebugFile(swOutTmp, Cur_C, TOK);
                             }
                         }
                     }
                     if (bDebug) swOutTmp.Close();
-                    ClassMainP2.ClassMainP2.swOutTmpCLF.Close();
-                    ClassMainP2.ClassMainP2.open_closeP2toSaveTPE(false, FileName);
+                    ClassMainP2.swOutTmpCLF.Close();
+                    ClassMainP2.open_closeP2toSaveTPE(false, FileName);
                 }
                 catch (Exception ex)
                 {

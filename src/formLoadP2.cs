@@ -8,7 +8,8 @@ using System.IO;
 using LibraryCL;
 using PropLibrary;
 
-using ClassPPARMS;
+using static LibraryP2.ClassPPARMS;
+using ClassVar = LibraryCL.ClassVar;
 
 
 namespace LibraryP2
