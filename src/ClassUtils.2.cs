@@ -8,7 +8,8 @@ namespace LibraryP2
 		/// <summary>
 		/// Reads one text P-code block that starts with firstLine. Each following line is
 		/// "&lt;position&gt; &lt;value&gt;"; the value (text after the first space, "" without one)
-		/// goes to the next slot, and the END_FEATURE line is stored last. Returns that last index,
+		/// goes to the next slot, blank lines are skipped, and the END_FEATURE line is stored last.
+		/// Returns that last index,
 		/// or -1 when the stream ends before END_FEATURE. sLines grows as needed.
 		/// </summary>
 		public static int readCLF2STR(StreamReader sr, string firstLine, ref string[] sLines)
@@ -43,6 +44,7 @@ namespace LibraryP2
 			sLines[0] = firstLine;
 			while ((sLine = sr.ReadLine()) != null)
 			{
+				if (bDropPosition && sLine.Trim().Length == 0) continue;
 				i++;
 				if (sLines.Length < i + 1) Array.Resize(ref sLines, i + 1);
 				if (sLine.IndexOf("END_FEATURE") > -1)

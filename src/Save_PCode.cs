@@ -213,7 +213,7 @@ namespace LibraryP2
                                             // them stay aligned.
                                             if (!globFeatElm[Ix].bDel)
                                             {
-                                                Save_PCodeBin.Save_Pcode_To_File(bTmatrix, globFeatNo.sJobName, IndexSLines, sTypeSC, sLinesIn, iIndexError, sLinesP2, iIndexSC);
+                                                Save_PCodeBin.Save_Pcode_To_File(bTmatrix, globFeatNo.sJobName, IndexSLines, sTypeSC, sLinesIn, iIndexOpt, sLinesP2, iIndexSC);
                                                 if (bTmpFile) writeTempFiles(swP2, IndexSLines, sLinesIn, iIndexSC);
                                             }
 
@@ -243,13 +243,13 @@ namespace LibraryP2
                                             {
                                                 if (!globFeatElm[Ix].bDel)
                                                 {
-                                                    Save_PCodeBin.Save_Pcode_To_File(bTmatrix, globFeatNo.sJobName, IndexSLines, sTypeSC, sLinesIn, iIndexError, sLinesP2, iIndexSC);
+                                                    Save_PCodeBin.Save_Pcode_To_File(bTmatrix, globFeatNo.sJobName, IndexSLines, sTypeSC, sLinesIn, iIndexOpt, sLinesP2, iIndexSC);
                                                     if (bTmpFile) writeTempFiles(swP2, IndexSLines, sLinesIn, iIndexSC);
                                                 }
                                             }
                                             else
                                             {
-                                                Save_PCodeBin.Save_Pcode_To_File(bTmatrix, globFeatNo.sJobName, IndexSLines, sTypeSC, sLinesIn, iIndexError, sLinesP2, iIndexSC);
+                                                Save_PCodeBin.Save_Pcode_To_File(bTmatrix, globFeatNo.sJobName, IndexSLines, sTypeSC, sLinesIn, iIndexOpt, sLinesP2, iIndexSC);
                                                 if (bTmpFile) writeTempFiles(swP2, IndexSLines, sLinesIn, iIndexSC);
                                             }
                                             bIsEndFeature = false;
@@ -271,7 +271,7 @@ namespace LibraryP2
                                         {
                                             if (!globFeatElm[Ix].bDel)
                                             {
-                                                Save_PCodeBin.Save_Pcode_To_File(bTmatrix, globFeatNo.sJobName, IndexSLinesP2, sTypeSC, sLinesP2, iIndexError, sLinesP2, iIndexSC);
+                                                Save_PCodeBin.Save_Pcode_To_File(bTmatrix, globFeatNo.sJobName, IndexSLinesP2, sTypeSC, sLinesP2, iIndexOpt, sLinesP2, iIndexSC);
                                                 if (bTmpFile) writeTempFiles(swP2, IndexSLinesP2, sLinesP2, iIndexSC);
                                             }
                                             else

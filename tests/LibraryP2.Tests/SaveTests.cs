@@ -1,0 +1,95 @@
+using System.IO;
+using LibraryCL.ClassVar;
+using LibraryP2;
+using Xunit;
+
+namespace LibraryP2.Tests
+{
+    public class SaveTests
+    {
+        /// <summary>
+        /// The host's elements of the sample: 1 rapid, 2 feed line, 3 arc, 4 drill; element 0
+        /// (the tool) carries the count.
+        /// </summary>
+        private static FeatElments[] Elements()
+        {
+            var elm = new FeatElments[5];
+            for (int i = 0; i < elm.Length; i++) elm[i] = new FeatElments { IndexOri = i, bOri = true, sTitle = "GOTO_FEED" };
+            elm[0].Index = 4;
+            elm[1].sTitle = "GOTO_RAPID"; elm[1].dbX = 10; elm[1].dbY = 20; elm[1].dbZ = 5; elm[1].dbK = 1;
+            elm[2].dbX = 30; elm[2].dbY = 20; elm[2].dbZ = 5;
+            elm[3].sTitle = "CIRCLE";
+            elm[4].sCycType = "0";
+            return elm;
+        }
+
+        private static bool Save(Sample s, FeatElments[] elm, string sOut, ref string sMsg)
+        {
+            return Save_PCode.SaveP2File(false, s.Tmatrix, true, s.Dir, "part.CLF.clf", sOut, s.Tools, s.Feat, elm, ref sMsg);
+        }
+
+        [Fact]
+        public void SavedJobLoadsAgainAsTextAndAsBinary()
+        {
+            var s = new Sample();
+            Assert.True(s.Load(s.Clf), s.Msg);
+            FeatElments[] elm = Elements();
+            elm[1].dbX = 11;
+            elm[2].bDel = true;
+            string msg = "", sOut = Path.Combine(s.Dir, "out.PJE");
+            Assert.True(Save(s, elm, sOut, ref msg), msg);
+
+            foreach (string reload in new[] { sOut + ".txt", sOut })
+            {
+                var r = new Sample();
+                string copy = Path.Combine(r.Dir, Path.GetFileName(reload));
+                File.Copy(reload, copy);
+                Assert.True(r.Load(copy), r.Msg);
+                Assert.Equal(7, r.Tools.iToolNum[0]);
+                string feat = r.Feature(1);
+                Assert.Contains("RAPID \nGOTO / 11.0, 20.0, 5.0, 0, 0, 1\n", feat);
+                Assert.DoesNotContain("GOTO / 30.0", feat);
+                Assert.Contains("CYCLE / DRILL", feat);
+            }
+        }
+
+        [Fact]
+        public void TypedWriterWritesIndexLengthAndValue()
+        {
+            string[] sLines = { "1 BEGIN_FEATURE = MOVE", "Index = 1", "10.5", "20", "3 END_FEATURE = MOVE_END" };
+            string[] sType = { "Int", "Float", "Int", "Int" };
+            int[] iIndexSC = { 1, 1, 2, 3 };
+            var ms = new MemoryStream();
+            using (var bw = new BinaryWriter(ms))
+                Assert.True(Save_PCodeBin.Save_Pcode_To_FileOld(bw, 4, sType, sLines, iIndexSC));
+            var br = new BinaryReader(new MemoryStream(ms.ToArray()));
+            Assert.Equal(1, br.ReadInt32());
+            Assert.Equal(new[] { 1, 4 }, new[] { br.ReadInt32(), br.ReadInt32() });
+            Assert.Equal(10.5f, br.ReadSingle());
+            Assert.Equal(new[] { 2, 4, 20 }, new[] { br.ReadInt32(), br.ReadInt32(), br.ReadInt32() });
+            Assert.Equal(3, br.ReadInt32());
+            Assert.Equal(br.BaseStream.Length, br.BaseStream.Position);
+
+            Assert.False(Save_PCodeBin.Save_Pcode_To_FileOld(new BinaryWriter(new MemoryStream()), 4, sType, new[] { "no feature" }, iIndexSC));
+        }
+
+        [Fact]
+        public void SaveAndBinaryLoadReportTheirErrors()
+        {
+            var s = new Sample();
+            Assert.True(s.Load(s.Clf), s.Msg);
+            string msg = "", sOut = Path.Combine(s.Dir, "missing", "out.PJE");
+            Assert.False(Save(s, Elements(), sOut, ref msg));
+            Assert.Equal("Error Saving File <PJE> Out = " + sOut, msg);
+
+            FeatElments[] elm = Elements();
+            elm[0].Index = 1;
+            Assert.False(Save(s, elm, Path.Combine(s.Dir, "out.PJE"), ref msg));
+            Assert.Contains("Over Limit Elements", msg);
+
+            string missing = Path.Combine(s.Dir, "none.PJO");
+            Assert.False(s.Load(missing));
+            Assert.Equal("Can't Open the File " + missing, s.Msg);
+        }
+    }
+}
