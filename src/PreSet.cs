@@ -17,7 +17,7 @@ namespace LibraryP2
         public static int Index5 = -1;
         public static string sJobName = "";
         public static int[] IndexControls = { -1, -1, -1, -1 };
-        public static ClassPPARMS.pcode_TMATRIX M_TMATRIX;
+        public static ClassPPARMS.pcode_TMATRIX M_TMATRIX = new ClassPPARMS.pcode_TMATRIX();
 
         public static bool startLoadSolidCAM_1st(bool bDebug, ref string sARGS_1, ref string sFileMODEL, ref string sCL_File_Out, ref bool bUnits, ref string sMsgErr, ref bool[] bErrors, ClassProp globData, clTools globTools, clFeatNo globFeatNo)
         {
