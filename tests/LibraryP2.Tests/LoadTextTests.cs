@@ -18,6 +18,7 @@ namespace LibraryP2.Tests
             Assert.Equal(5.0f, s.Tools.fRadius[0]);
             Assert.StartsWith("150 BEGIN_FEATURE = TMATRIX", s.Tmatrix.sLines[0]);
             Assert.Contains("FROM / 0.0, 0.0, 50.0", s.Feature(0));
+            Assert.Contains("$0.0000000000, 0.0000000000, 1.0000000000, 0.0000000000\n", s.Feature(0));
             string feat = s.Feature(1);
             Assert.EndsWith("Feat_1_1.txt", s.Feat.sFeatnoFileName[1]);
             Assert.Contains("RAPID \nGOTO / 10.0, 20.0, 5.0, 0, 0, 1\nFEDRAT / 250, MMPM\nGOTO / 30.0, 20.0, 5.0, 0, 0, 1\n", feat);
