@@ -738,7 +738,7 @@ namespace LibraryP2
             bool bOk = false;
 
             /******** 0 **********/
-            if (globTools.Index > 0) globTools.Index++;
+            if (globTools.Index >= 0) globTools.Index++;
 
             /******** 1 **********/
             globTools.iToolNum[globTools.Index] = int.Parse(P2_TOOL_MILL.sLines[1]);

@@ -26,8 +26,8 @@ namespace LoadP2Example
                 globData, globTools, globFeatNo);
 
             Console.WriteLine("Load " + (bOK ? "succeeded" : "failed") + ": " + globData.BIN_Import);
-            Console.WriteLine("Tools: " + (globTools.Index + 1));
-            for (int i = 0; i <= globTools.Index; i++)
+            Console.WriteLine("Tools: " + globTools.Index);
+            for (int i = 1; i <= globTools.Index; i++)
                 Console.WriteLine("  T" + globTools.iToolNum[i] + " " + globTools.sComment[i]);
             for (int i = 0; i <= globFeatNo.Index; i++)
                 Console.WriteLine("Feature file: " + globFeatNo.sFeatnoFileName[i]);

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Text;
 using LibraryP2;
 using Xunit;
@@ -13,9 +14,9 @@ namespace LibraryP2.Tests
             var s = new Sample();
             Assert.True(s.Load(s.Clf), s.Msg);
 
-            Assert.Equal("Total Tools at this CL-FILE = 0", s.Msg);
-            Assert.Equal(7, s.Tools.iToolNum[0]);
-            Assert.Equal(5.0f, s.Tools.fRadius[0]);
+            Assert.Equal("Total Tools at this CL-FILE = 1", s.Msg);
+            Assert.Equal(7, s.Tools.iToolNum[1]);
+            Assert.Equal(5.0f, s.Tools.fRadius[1]);
             Assert.StartsWith("150 BEGIN_FEATURE = TMATRIX", s.Tmatrix.sLines[0]);
             Assert.Contains("FROM / 0.0, 0.0, 50.0", s.Feature(0));
             Assert.Contains("$0.0000000000, 0.0000000000, 1.0000000000, 0.0000000000\n", s.Feature(0));
@@ -26,6 +27,22 @@ namespace LibraryP2.Tests
             Assert.Contains("GOTO / 50.0, 50.0, 0.0, 0, 0, 1\nCYCLE / DRILL, DEPTH, 12.0", feat);
             Assert.Contains("CYCLE / OFF", feat);
             Assert.Contains("Index = 2\n10.0\n20.0\n5.0", File.ReadAllText(Path.Combine(s.Dir, "part.CLF.clf")));
+        }
+
+        [Fact]
+        public void EachMillingToolTakesItsOwnSlot()
+        {
+            var s = new Sample();
+            string[] lines = File.ReadAllLines(s.Clf);
+            string[] tool = lines.Skip(83).Take(48).ToArray();
+            tool[1] = "1 12"; tool[4] = "4 4.0";
+            File.WriteAllLines(s.Clf, lines.Take(286).Concat(lines.Skip(1).Take(12)).Concat(lines.Skip(77).Take(6))
+                .Concat(tool).Concat(lines.Skip(131).Take(155)).Concat(lines.Skip(286)));
+            Assert.True(s.Load(s.Clf), s.Msg);
+
+            Assert.Equal("Total Tools at this CL-FILE = 2", s.Msg);
+            Assert.Equal(new[] { 7, 12 }, new[] { s.Tools.iToolNum[1], s.Tools.iToolNum[2] });
+            Assert.Equal(4.0f, s.Tools.fRadius[2]);
         }
 
         [Fact]

@@ -45,7 +45,7 @@ namespace LibraryP2.Tests
                 string copy = Path.Combine(r.Dir, Path.GetFileName(reload));
                 File.Copy(reload, copy);
                 Assert.True(r.Load(copy), r.Msg);
-                Assert.Equal(7, r.Tools.iToolNum[0]);
+                Assert.Equal(7, r.Tools.iToolNum[1]);
                 string feat = r.Feature(1);
                 Assert.Contains("RAPID \nGOTO / 11.0, 20.0, 5.0, 0, 0, 1\n", feat);
                 Assert.DoesNotContain("GOTO / 30.0", feat);

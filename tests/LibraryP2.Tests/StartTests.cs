@@ -67,7 +67,7 @@ namespace LibraryP2.Tests
             timer.Start();
             Assert.True(StartIn(s, "part.PJE.TXT", new ClassProp()));
             timer.Dispose();
-            Assert.Equal(7, s.Tools.iToolNum[0]);
+            Assert.Equal(7, s.Tools.iToolNum[1]);
             Assert.Contains("GOTO / 10.0, 20.0, 5.0", File.ReadAllText(Path.Combine(s.Dir, "TempCL", "Feat_1_1.txt")));
         }
 
