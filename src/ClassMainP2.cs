@@ -41,7 +41,7 @@ namespace LibraryP2
             bool bRet = false;
             // Entries are matched against the upper-cased file name, so the extension check
             // ignores case.
-            string[] sTools = { ".CLF", ".PJO", "PJE", ".PJE.TXT", "" };
+            string[] sTools = { ".CLF", ".PJO", ".PJE", ".PJE.TXT", "" };
             ClassPPARMS.pcode_TMATRIX workM_TMATRIX = new ClassPPARMS.pcode_TMATRIX();
 
             // The work matrix starts from preset values so the reader fills a known state rather
@@ -73,7 +73,7 @@ namespace LibraryP2
             bool bRet = false;
             int iRet =  -1;
             ////---FILE BINARIO P2 come input (da cui leggo) TPE -- Si potrebbe gestire anche il pcode Peg
-            char[] full_p_file = sFileP2Bin.ToCharArray();
+            string full_p_file = sFileP2Bin;
             if (bOpen)
             {
                 // Security init runs before each open and close call into the load library.
@@ -99,13 +99,13 @@ namespace LibraryP2
             int iRet = -1;
             bool bRet = false;
             ////---FILE BINARIO P2 come input (da cui leggo) TPE -- Si potrebbe gestire anche il pcode Peg
-            char[] full_p_file = sFileP2Bin.ToCharArray();
+            string full_p_file = sFileP2Bin;
             // The job name must not be null even though it is not passed on to the native call.
             char[] New_P_Job_Name = sJobName.ToCharArray();
             if (bOpen)
             {
                 iRet = LibReadP2.api_init_security();
-                bRet = LibReadP2.Api_open_pcode_save_fileFromTPE(true, full_p_file);///LoadSavePcode.dll' EntryPoint="Api_open_pcode_save_fileFromTPE"
+                bRet = LibReadP2.Api_open_pcode_save_fileFromTPE(bDebug, full_p_file);///LoadSavePcode.dll' EntryPoint="Api_open_pcode_save_fileFromTPE"
             }
             else
             {
@@ -166,7 +166,7 @@ namespace LibraryP2
             /// Apre il file di scrittura BINARIO da P1 SAVE.TPE (cancella P2)
             /// </summary>
             [DllImport(sDLL_Path_1, CallingConvention = CallingConvention.Cdecl)]
-            public static extern bool api_open_pcode_save_file([MarshalAs(UnmanagedType.LPTStr)] char[] full_p_file);
+            public static extern bool api_open_pcode_save_file([MarshalAs(UnmanagedType.LPStr)] string full_p_file);
 
             /// <summary> gestione salvataggio
             /// Apre il file di scrittura BINARIO da P1 SAVE.TPE  file BINARIO TPE ma legge sia CLF che PCode
@@ -174,7 +174,7 @@ namespace LibraryP2
             [DllImport(sDLL_Path_1, CallingConvention = CallingConvention.Cdecl)]
             public static extern bool Api_open_pcode_save_fileFromTPE(
                   bool bDebug,
-                [MarshalAs(UnmanagedType.LPTStr)] char[] full_p_file);
+                [MarshalAs(UnmanagedType.LPStr)] string full_p_file);
 
             /// <summary>
             /// Api_Load_Data_from_TPE
@@ -206,7 +206,7 @@ namespace LibraryP2
             /// </summary>   
             [DllImport(sDLL_Path_2, CallingConvention = CallingConvention.Cdecl)]
             public static extern bool L_api_open_load_pcode_file(
-              [MarshalAs(UnmanagedType.LPTStr)] char[] file_pcode_name);
+              [MarshalAs(UnmanagedType.LPStr)] string file_pcode_name);
 
             /// <summary> gestione read pcode P2 - API - Carica pcode da P2 solo NC - return false=FINE NC
             /// </summary>
@@ -230,7 +230,7 @@ namespace LibraryP2
             /// </summary>
             [DllImport(sDLL_Path_2, CallingConvention = CallingConvention.Cdecl)]
             public static extern bool L_api_close_pcode_load_file(
-              [MarshalAs(UnmanagedType.LPTStr)] char[] file_pcode_name);
+              [MarshalAs(UnmanagedType.LPStr)] string file_pcode_name);
             #endregion
         }
         #endregion

@@ -371,7 +371,7 @@ namespace LibraryP2
            
 
             TokensL12[0] = sStrtLines[0] + sLines[1] + sStrtLinesC[0] + sLines[2] + sStrtLinesC[0] + sLines[3] + string.Format(", {0}", Iv) + string.Format(", {0}", Jv) + string.Format(", {0}", Kv);
-            if (!bUnits)
+            if (bUnits)
             {
                 sStrtLines[5] = "MMPM, ";
             }
@@ -430,8 +430,8 @@ namespace LibraryP2
                     break;
             }
 
-            // Slot 0 holds the GOTO and slot 1 holds the CYCLE line.
-            LibraryCL.MainCL.writeLineS2FeatFile(globFeatNo.sFeatnoFileName[globFeatNo.Index], 1, TokensL12);
+            // Slot 0 holds the GOTO and slot 1 the CYCLE line, if the cycle has one.
+            LibraryCL.MainCL.writeLineS2FeatFile(globFeatNo.sFeatnoFileName[globFeatNo.Index], TokensL12[1] == null ? 0 : 1, TokensL12);
             globFeatNo.indexLines[globFeatNo.Index]++;
             P2_DRILL.Index = globFeatNo.indexLines[globFeatNo.Index];
             return OK;
@@ -810,8 +810,8 @@ namespace LibraryP2
                 MainPCODE.bShift = true;
                 MainPCODE.bShiftError = true;
             }
-
-            MainPCODE.bShift = false;
+            else
+                MainPCODE.bShift = false;
             return OK;
         }
 

@@ -140,9 +140,9 @@ namespace LibraryP2
             {
                 // The backup is written next to whichever file is read, so a copy found in the bin
                 // path gets its .bak there and an existing backup is overwritten.
-                File.Copy(sFileMIN_OUT, sFileMIN_OUT + ".bak", true);
                 try
                 {
+                    File.Copy(sFileMIN_OUT, sFileMIN_OUT + ".bak", true);
                     iIndexHead = 0;
 
                     using (StreamReader sr = new StreamReader(sFileMIN_OUT, Encoding.Default, false))
@@ -276,10 +276,10 @@ namespace LibraryP2
                 bOK = MainCL.ReadEncodingLine(sr, Encoding.Default, ref sCmd);
                 // An empty line ends the FILES section only once at least one entry line was
                 // counted, so blank lines before the first entry are skipped; i carries on from
-                // the header count, so it is above 0 and the first blank line ends the section.
+                // the header count, so the entries are those above IndexLast.
                 if (sCmd.Length < 1)
                 {
-                    if (i > 0)
+                    if (i > IndexLast)
                     {
                         bOK = false;
                         return i;
@@ -480,7 +480,7 @@ namespace LibraryP2
                         // The cached index is checked again for type and tag, so a different
                         // active form with another layout is left unchanged.
                         j = PreSet.IndexControls[0];
-                        if (frm.Controls[j] is TextBox)
+                        if (j < frm.Controls.Count && frm.Controls[j] is TextBox)
                         {
                             if ((string)(frm.Controls[j].Tag) == "JobName")
                             {
@@ -528,7 +528,7 @@ namespace LibraryP2
                         else
                         {
                             j = PreSet.IndexControls[1];
-                            if (frm.Controls[j] is TextBox)
+                            if (j < frm.Controls.Count && frm.Controls[j] is TextBox)
                             {
                                 if ((string)(frm.Controls[j].Tag) == "Num")
                                 {
@@ -538,7 +538,7 @@ namespace LibraryP2
                                     frm.Controls[j].Focus();
                                 }
                             }
-                            else if (frm.Controls[j] is Label)
+                            else if (j < frm.Controls.Count && frm.Controls[j] is Label)
                             {
                                 if ((string)(frm.Controls[j].Tag) == "ON")
                                 {
@@ -618,9 +618,10 @@ namespace LibraryP2
             if (sLinesIn[1].StartsWith("Index")) //Index[0](1566) UnitsCL units[1](3 = inch),
             {   //... sLines.Length must be <= Index -2 for APT-Points transfer
                 // With IndexIn of 1 only the first line is kept and the title takes the place of
-                // the dropped Index line.
+                // the dropped Index line, so the last index stays 1.
                 if (IndexIn == 1) // sLinesIn.Length == 2
                 {
+                    iIndexLast = IndexIn;
                     sLines[0] = sLinesIn[0];
                     sLines[1] = sTitle;
                 }

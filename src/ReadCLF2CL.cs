@@ -86,6 +86,7 @@ namespace LibraryP2
                 catch (Exception ex)
                 {
                     sMsg = @"FileNameCL = " + FileName + "\nError = " + ex.Message + "\nLineRead = " + LINE;
+                    if (ClassMainP2.swOutTmpCLF != null) ClassMainP2.swOutTmpCLF.Close();
                 }
             }
             // Index stays at -1 until a tool is added, so this is the success condition. A read
@@ -150,19 +151,19 @@ namespace LibraryP2
             }
             else
             {
+                StreamWriter swOutTmp = null;
                 try
                 {
                     bOpen = ClassMainP2.open_closeP2toSaveTPE(true, FileName);
                     if (!bOpen)
                     {
-                        BinFile = @"Error Open File <PJO> Input = " + FileName;
+                        sMsg = @"Error Open File <PJO> Input = " + FileName;
                         // The early return happens before any writer is opened, so there is
                         // nothing to close.
                         return false;
                     }
                     iLineNo = -1;
                     Ret = true;
-                    StreamWriter swOutTmp = null;
                     // The debug dump exists only when bDebug is set, and its Close below is
                     // guarded the same way.
                     if (bDebug) swOutTmp = new StreamWriter(BinFileTxt);
@@ -229,6 +230,9 @@ namespace LibraryP2
                 catch (Exception ex)
                 {
                     sMsg = @"FileNameCL = " + FileName + "\nError = " + ex.Message + "\nLineRead = " + sLine;
+                    if (swOutTmp != null) swOutTmp.Close();
+                    if (ClassMainP2.swOutTmpCLF != null) ClassMainP2.swOutTmpCLF.Close();
+                    if (bOpen) ClassMainP2.open_closeP2toSaveTPE(false, FileName);
                 }
             }
             if (globTools.Index > -1)

@@ -24,7 +24,7 @@ namespace LibraryP2.Tests
             Assert.EndsWith("Feat_1_1.txt", s.Feat.sFeatnoFileName[1]);
             Assert.Contains("RAPID \nGOTO / 10.0, 20.0, 5.0, 0, 0, 1\nFEDRAT / 250, MMPM\nGOTO / 30.0, 20.0, 5.0, 0, 0, 1\n", feat);
             Assert.Contains("CIRCLE / 30.0, 30.0, 5.0, 0, 0, 1.0, 10.0\nGOTO / 40.0, 30.0, 5.0, 0, 0, 1\n", feat);
-            Assert.Contains("GOTO / 50.0, 50.0, 0.0, 0, 0, 1\nCYCLE / DRILL, DEPTH, 12.0", feat);
+            Assert.Contains("GOTO / 50.0, 50.0, 0.0, 0, 0, 1\nCYCLE / DRILL, DEPTH, 12.0, MMPM, 100.0", feat);
             Assert.Contains("CYCLE / OFF", feat);
             Assert.Contains("Index = 2\n10.0\n20.0\n5.0", File.ReadAllText(Path.Combine(s.Dir, "part.CLF.clf")));
         }
@@ -43,6 +43,29 @@ namespace LibraryP2.Tests
             Assert.Equal("Total Tools at this CL-FILE = 2", s.Msg);
             Assert.Equal(new[] { 7, 12 }, new[] { s.Tools.iToolNum[1], s.Tools.iToolNum[2] });
             Assert.Equal(4.0f, s.Tools.fRadius[2]);
+        }
+
+        [Fact]
+        public void TranslationOfTheMatrixIsTakenOffTheMoves()
+        {
+            var s = new Sample();
+            string[] lines = File.ReadAllLines(s.Clf);
+            lines[57] = "44 5.0";
+            File.WriteAllLines(s.Clf, lines);
+            Assert.True(s.Load(s.Clf), s.Msg);
+            Assert.Contains("GOTO / 5, 20, 5, 0, 0, 1\nFEDRAT / 250, MMPM\nGOTO / 25, 20, 5, 0, 0, 1\n", s.Feature(1));
+        }
+
+        [Fact]
+        public void ReadErrorFailsAndKeepsWhatTheTempCopyGot()
+        {
+            var s = new Sample();
+            string[] lines = File.ReadAllLines(s.Clf);
+            lines[1] = "X" + lines[1];
+            File.WriteAllLines(s.Clf, lines);
+            Assert.False(s.Load(s.Clf));
+            Assert.StartsWith("FileNameCL = " + s.Clf + "\nError = ", s.Msg);
+            Assert.Equal(s.Clf + " FILE\n", File.ReadAllText(Path.Combine(s.Dir, "part.CLF.clf")));
         }
 
         [Fact]

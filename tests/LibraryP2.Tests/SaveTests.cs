@@ -90,6 +90,13 @@ namespace LibraryP2.Tests
             string missing = Path.Combine(s.Dir, "none.PJO");
             Assert.False(s.Load(missing));
             Assert.Equal("Can't Open the File " + missing, s.Msg);
+
+            // A record too short for its type: the temp copy keeps what was written before it.
+            string bad = Path.Combine(s.Dir, "bad.PJO");
+            File.WriteAllText(bad, "P2STUB\nR 100 1\n100 BEGIN_FEATURE = START_OF_JOB\n11 END_FEATURE = START_OF_JOB_END\nJ PART1\n");
+            Assert.False(s.Load(bad));
+            Assert.StartsWith("FileNameCL = " + bad + "\nError = ", s.Msg);
+            Assert.Equal(bad + ".clf FILE\n", File.ReadAllText(bad + ".clf"));
         }
     }
 }

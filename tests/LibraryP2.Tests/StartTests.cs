@@ -12,12 +12,13 @@ namespace LibraryP2.Tests
     {
         /// <summary>
         /// Writes the host's link INI into the sample folder, naming sImport (a name in the
-        /// current folder) as the import file and the CL file beside it.
+        /// current folder) as the import file and the CL file beside it; a blank line follows the
+        /// FILES header.
         /// </summary>
         private static string WriteIni(Sample s, string sImport)
         {
             string ini = Path.Combine(s.Dir, "link.ini");
-            File.WriteAllText(ini, "[FILES]\nUNITS=TRUE\nMODEL=part.stl\nIMPORT=" + sImport + "\nCL=.\\part.CLF\nCL_OUT=.\\part_out.CLF\n\n" +
+            File.WriteAllText(ini, "[FILES]\n\nUNITS=TRUE\nMODEL=part.stl\nIMPORT=" + sImport + "\nCL=.\\part.CLF\nCL_OUT=.\\part_out.CLF\n\n" +
                 "[SYSTEM]\nS1=1\n\n[MODE]\nMODE=2\n[End-File]\n");
             return ini;
         }
