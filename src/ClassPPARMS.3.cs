@@ -82,7 +82,7 @@ namespace LibraryP2
                 this.iIndSc = 1;
                 this.Index = -1;
                 this.iIndex = 10;
-                this.iTag = 0x12;
+                this.iTag = 205;
                 this.sLines = new string[this.iIndex];
                 this.sHeader = "DRILL_CIRCLE";
                 this.sFooter = "DRILL_CIRCLE_END";

@@ -706,7 +706,7 @@ namespace LibraryP2
                 iIndexSC[0] = 226;
 
                 sTypeSC[1] = "Int";
-                iIndexSC[2] = 1;
+                iIndexSC[1] = 1;
             }
         }
 
@@ -1134,7 +1134,7 @@ namespace LibraryP2
 
 
                 sTypeSC[1] = "Int";
-                iIndexSC[2] = (int)1;
+                iIndexSC[1] = (int)1;
             }
         }
         /// <summary>

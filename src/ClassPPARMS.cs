@@ -126,7 +126,7 @@ namespace LibraryP2
 		public class pcode_MOVE_4X
 		{
 			public Int32 iIndSc;
-			// 30
+			// 27
 			internal string sHeader;
 			internal string sFooter;
 			internal string[] sLines;
@@ -136,7 +136,7 @@ namespace LibraryP2
 			internal Int32 iGlobFeatElm;
 			public void PreSet()
 			{
-				iIndSc = 30;
+				iIndSc = 27;
 				Index = -1;
 				iIndex = 10;
 				iTag = 94;
@@ -200,7 +200,7 @@ namespace LibraryP2
 				iIndexSC[25] = 25;
 				sTypeSC[26] = "Float";
 				iIndexSC[26] = 26;
-				// The IntFlag is in slot 27, the last filled, while iIndSc is set to 30.
+				// The IntFlag is in slot 27, the last filled.
 				sTypeSC[27] = "Int"; // IntFlag
 				iIndexSC[27] = 27;
 			}
@@ -392,8 +392,7 @@ namespace LibraryP2
 			internal Int32 iGlobFeatElm;
 			public void PreSet()
 			{
-				// iIndSc is 40, but the slots filled end at 38, so slots 39 and 40 stay null and
-				// zero.
+				// Matches the last filled slot, 40.
 				iIndSc = 40;
 				Index = -1;
 				iIndex = 10;
@@ -480,6 +479,10 @@ namespace LibraryP2
 				iIndexSC[37] = 37;
 				sTypeSC[38] = "Int";
 				iIndexSC[38] = 38;
+				sTypeSC[39] = "Int";
+				iIndexSC[39] = 39;
+				sTypeSC[40] = "Int";
+				iIndexSC[40] = 40;
 			}
 			public Int32[] iIndexSC = new Int32[50];
 			public string[] sTypeSC = new string[50];
@@ -589,15 +592,12 @@ namespace LibraryP2
 				iIndSc = 1;
 				Index = -1;
 				iIndex = 10;
-				iTag = 207;
+				iTag = 209;
 				sLines = new string[iIndex];
 				sHeader = "END_POLAR";
 				sFooter = "END_POLAR_END";
 				iGlobFeatElm = -1; //<CompareGlobFeatElmProj />
 				sTypeSC[0] = "Int";
-				// The type table and the code number disagree by design or not, so check both:
-				// iTag above is 207, the same as pcode_START_POLAR, while slot 0 carries 209.
-				// Anything matching on iTag alone cannot tell START_POLAR and END_POLAR apart.
 				iIndexSC[0] = 209;
 				sTypeSC[1] = "Int";
 				iIndexSC[1] = 1;

@@ -558,9 +558,8 @@ namespace LibraryP2.Src_PBin
 
             /// <summary>
             /// All three members share offset 0, so i_val and f_val reinterpret the same 4 bytes.
-            /// For example, f_val 1.0f reads back through i_val as 0x3F800000. The runtime rejects
-            /// a layout that overlaps a reference-type field like p_val with value fields, so this
-            /// type fails to load the moment it is used.
+            /// For example, f_val 1.0f reads back through i_val as 0x3F800000. p_val holds the
+            /// string as a pointer, since a reference field may not overlap value fields.
             /// </summary>
             [StructLayout(LayoutKind.Explicit)]
             public struct _parameterU
@@ -570,7 +569,7 @@ namespace LibraryP2.Src_PBin
                 [FieldOffset(0)]
                 public float f_val;
                 [FieldOffset(0)]
-                public String p_val;
+                public IntPtr p_val;
             }
         }
         /// <summary>

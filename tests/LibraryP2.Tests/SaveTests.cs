@@ -54,6 +54,21 @@ namespace LibraryP2.Tests
         }
 
         [Fact]
+        public void BlocksOfABinaryJobKeepTheirFieldPositions()
+        {
+            var s = new Sample();
+            string bin = Path.Combine(s.Dir, "job.PJO");
+            File.WriteAllText(bin, "P2STUB\nR 224 2\n224 BEGIN_FEATURE = PART_JOB_INFO\nJOBX\n2 END_FEATURE = PART_JOB_INFO_END\nJ PART1\n" +
+                "R 226 2\n226 BEGIN_FEATURE = WC_DEF_CONDITION\nCOND7\n2 END_FEATURE = WC_DEF_CONDITION_END\nJ PART1\n");
+            s.Load(bin);
+            string msg = "", sOut = Path.Combine(s.Dir, "out.PJE");
+            Assert.True(Save_PCode.SaveP2File(false, s.Tmatrix, true, s.Dir, "job.PJO", sOut, s.Tools, s.Feat, Elements(), ref msg), msg);
+            string txt = File.ReadAllText(sOut + ".txt");
+            Assert.Contains("\n1 JOBX\n", txt);
+            Assert.Contains("\n1 COND7\n", txt);
+        }
+
+        [Fact]
         public void TypedWriterWritesIndexLengthAndValue()
         {
             string[] sLines = { "1 BEGIN_FEATURE = MOVE", "Index = 1", "10.5", "20", "3 END_FEATURE = MOVE_END" };
