@@ -98,6 +98,7 @@ namespace LibraryP2
             string strTest;
 
             Ixi = Int32.Parse(LibraryCL.Utils.TrimFromToStr(sLinesIn[1], 1, false, false, false, false, '=', '\0'));
+            if (Ix < 0) return bRet;
             bCan_Parse = LibraryCL.Utils.New_Parse(si[5], ref d1[0]);
             bCan_Parse = LibraryCL.Utils.New_Parse(si[6], ref d1[1]);
             bCan_Parse = LibraryCL.Utils.New_Parse(si[7], ref d1[2]);
@@ -193,9 +194,9 @@ namespace LibraryP2
                                 globFeatElm[Ix].dbYl = globFeatElm[Ix - 1].dbY;
                                 globFeatElm[Ix].dbZl = globFeatElm[Ix - 1].dbZ;
                             }
-                            si[1 + iOffset] = globFeatElm[Ix].dbXl.ToString(sArg1);//
-                            si[2 + iOffset] = globFeatElm[Ix].dbYl.ToString(sArg1);//
-                            si[3 + iOffset] = globFeatElm[Ix].dbZl.ToString(sArg1);//
+                            toMatrix_X(globFeatElm[Ix].dbXl, globFeatElm[Ix].dbYl, globFeatElm[Ix].dbZl, tm2, ref si[1 + iOffset]);
+                            toMatrix_Y(globFeatElm[Ix].dbXl, globFeatElm[Ix].dbYl, globFeatElm[Ix].dbZl, tm2, ref si[2 + iOffset]);
+                            toMatrix_Z(globFeatElm[Ix].dbXl, globFeatElm[Ix].dbYl, globFeatElm[Ix].dbZl, tm2, ref si[3 + iOffset]);
                         }
                         else
                         {
@@ -362,6 +363,7 @@ namespace LibraryP2
             double[] tm1, tm2;
 
             Ixi = Int32.Parse(LibraryCL.Utils.TrimFromToStr(sLinesIn[1], 1, false, false, false, false, '=', '\0'));
+            if (Ix < 0) return bRet;
             bCan_Parse = LibraryCL.Utils.New_Parse(si[5], ref d1[0]);
             bCan_Parse = LibraryCL.Utils.New_Parse(si[6], ref d1[1]);
             bCan_Parse = LibraryCL.Utils.New_Parse(si[7], ref d1[2]);

@@ -58,7 +58,7 @@ namespace LibraryP2
                 // The start point (dbXl, dbYl, dbZl) is compared with the end point (dbX, dbY,
                 // dbZ) to within 0.0001. For example, 1.00000 and 1.00005 count as equal.
                 double[] dbd = new double[] { globFeatElm[Ix].dbXl, globFeatElm[Ix].dbYl, globFeatElm[Ix].dbZl, 0.0001 };
-                double[] ijkd = new double[] { globFeatElm[Ix].dbA, globFeatElm[Ix].dbB, globFeatElm[Ix].dbC, 0.0001 };
+                double[] ijkd = new double[] { globFeatElm[Math.Max(Ix - 1, 0)].dbA, globFeatElm[Math.Max(Ix - 1, 0)].dbB, globFeatElm[Math.Max(Ix - 1, 0)].dbC, 0.0001 };
                 bool[] bdd = new bool[] { false, false, false, false, false };
 
                 if (!Utils.withinTolerance(dbd[0], globFeatElm[Ix].dbX, dbd[3]))
@@ -81,7 +81,7 @@ namespace LibraryP2
                     sLines[23] = sLines[10] = "1";
                     globFeatElm[Ix].bChangeBit = true;
                 }
-                // Only A and B are checked, and each is compared with itself. Neither sets
+                // Only A and B are checked, each against the element before. Neither sets
                 // bChangeBit.
                 if (!Utils.withinTolerance(ijkd[0], globFeatElm[Ix].dbA, dbd[3]))
                 {
@@ -538,13 +538,13 @@ namespace LibraryP2
                     sLines[47] = sLines[43];
                     sLines[37] = sLines[8];
                     sLines[36] = sLines[10];
-                    kz = double.Parse(sLines[4]);
-                    x1 = double.Parse(sLines[2]);
-                    z1 = double.Parse(sLines[7]);
-                    x2 = double.Parse(sLines[5]);
+                    kz = double.Parse(sLines[4], ci);
+                    x1 = double.Parse(sLines[2], ci);
+                    z1 = double.Parse(sLines[7], ci);
+                    x2 = double.Parse(sLines[5], ci);
 
-                    z2 = double.Parse(sLines[10]);
-                    cx = double.Parse(sLines[8]);
+                    z2 = double.Parse(sLines[10], ci);
+                    cx = double.Parse(sLines[8], ci);
 
                     rd = Math.PI;
 

@@ -26,7 +26,7 @@ namespace LibraryP2
         public static bool SaveP2File(bool bDebugP2, ClassPPARMS.pcode_TMATRIX M_TMATRIX, bool bTmpFile, string sTempFolder, string sFileIn, string sFileOut, clTools globTools, clFeatNo globFeatNo, FeatElments[] globFeatElm, ref string sMsgErr)
         {
             // Flag slots: [0] the input file exists, [1] no backup of the old output was made, [2]
-            // the overall result. A missing input skips all writing but still returns [2].
+            // the overall result. A missing input fails before the old output is touched.
             bool[] bSaveP2File = new bool[] { true, true, true, true };
             bool bClose = false;
             int iIndexError = -1;
@@ -62,6 +62,8 @@ namespace LibraryP2
             if (!File.Exists(sFileIn))
             {
                 bSaveP2File[0] = false;
+                sMsgErr = "Can't Open the File " + sFileIn;
+                return false;
             }
             // Backs up and clears the old output before the binary writer opens it. If it is
             // locked, the save writes to the "_New.pje" name instead, and sFileOut is updated to
@@ -72,6 +74,8 @@ namespace LibraryP2
             }
             if (bSaveP2File[0])
             {
+                StreamWriter swP2 = null;
+                StreamReader sRead = null;
                 try
                 {
                     // Opens the binary output. Every block goes through Save_Pcode_To_File until
@@ -87,17 +91,18 @@ namespace LibraryP2
                     // the save fails if it cannot be.
                     if (!CheckOpenFile(sFileSAVEP2, "", false, ref sMsgErr, ref bSaveP2File, ref sFileSAVEP2))
                     {
+                        ClassMainP2.open_closeP2ToSaveBin(false, bTmatrix, sFileOut, globFeatNo.sJobName);
                         return false;
                     }
-                    StreamWriter swP2 = new StreamWriter(sFileSAVEP2);
+                    swP2 = new StreamWriter(sFileSAVEP2);
                     // Without bTmpFile, the text file is closed and deleted straight away, and
                     // every writeTempFiles call is skipped.
                     if (!bTmpFile)
                     {
                         swP2.Close();
-                        File.Delete(sFileOut + ".txt");
+                        File.Delete(sFileSAVEP2);
                     }
-                    StreamReader sRead = new StreamReader(sFileIn);
+                    sRead = new StreamReader(sFileIn);
                     int IxPrev = Ixb;
                     sMsgErr = "\nOK to start Save File = " + sFileIn;
                     sLine = "";
@@ -318,6 +323,9 @@ namespace LibraryP2
                 {
                     sMsgErr = "ERROR  = " + ex.Message + "\nFirst line read = " + sLinesIn[0] + "\nError saving File Out = " + sFileOut + "\nIndexError = " + iIndexError + " Ix=" + Ix + " globFeatElm[0].Index = " + globFeatElm[0].Index;
                     bSaveP2File[2] = false;
+                    if (sRead != null) sRead.Close();
+                    if (swP2 != null) swP2.Close();
+                    if (bClose) ClassMainP2.open_closeP2ToSaveBin(false, bTmatrix, sFileOut, globFeatNo.sJobName);
                 }
             }
             // iIndexError of 4 forces success regardless of the earlier flags.
@@ -574,7 +582,7 @@ namespace LibraryP2
         }
 
         /// <summary>
-        /// Writes up to index 31, so the array must hold at least 32 entries.
+        /// Writes up to index 28, so the array must hold at least 29 entries.
         /// </summary>
         internal static bool scanInsert_FAST_4X(int Ix, FeatElments[] globFeatElm, ref int iIndexOpt, ref int IndexSLines, ref string[] sLinesIn)
         {
@@ -611,7 +619,7 @@ namespace LibraryP2
             sLines[25] = "<Null>";
             sLines[26] = "<Null>";
             sLines[27] = "<Null>";
-            sLines[31] = nL.ToString() + " END_FEATURE = MOVE_4X";
+            sLines[28] = nL.ToString() + " END_FEATURE = MOVE_4X";
             sLinesIn = new string[40];
             sLinesIn = sLines;
             return bRead;
@@ -1260,8 +1268,8 @@ namespace LibraryP2
             sLines[37] = "<Null>";
             sLines[38] = "<Null>";
             sLines[39] = globFeatElm[Ix].dbXe.ToString(sArg, ci);
-            sLines[40] = globFeatElm[Ix].dbXe.ToString(sArg, ci);
-            sLines[41] = globFeatElm[Ix].dbXe.ToString(sArg, ci);
+            sLines[40] = globFeatElm[Ix].dbYe.ToString(sArg, ci);
+            sLines[41] = globFeatElm[Ix].dbZe.ToString(sArg, ci);
             sLines[42] = "<Null>";
             sLines[43] = "<Null>";
             sLines[44] = "<Null>";
@@ -1273,20 +1281,20 @@ namespace LibraryP2
         }
 
         /// <summary>
-        /// Writes up to index 30, so the array must hold at least 31 entries.
+        /// Writes up to index 32, so the array must hold at least 33 entries.
         /// </summary>
         internal static bool scanInsert_DRILL(int Ix, FeatElments[] globFeatElm, ref int iIndexOpt, ref int IndexSLines, ref string[] sLinesIn)
         {
             bool bRead = true;
             string[] sLines = sLinesIn;
-            int nL = 29;
+            int nL = 31;
             iIndexOpt = 61;
-            IndexSLines = 31;
+            IndexSLines = 32;
             sLines[0] = iIndexOpt.ToString() + " BEGIN_FEATURE = DRILL ( Id = " + Ix + " IndexOri = " + globFeatElm[Ix].IndexOri + " )";
             sLines[1] = "Index = " + Ix;
             sLines[2] = globFeatElm[Ix].dbX.ToString(sArg, ci);
             sLines[3] = globFeatElm[Ix].dbY.ToString(sArg, ci);
-            sLines[4] = globFeatElm[Ix].dbX.ToString(sArg, ci);
+            sLines[4] = globFeatElm[Ix].dbZ.ToString(sArg, ci);
             sLines[5] = globFeatElm[Ix].dbC.ToString(sArg, ci);
             sLines[6] = globFeatElm[Ix].dbI.ToString(sArg, ci);
             sLines[7] = globFeatElm[Ix].dbJ.ToString(sArg, ci);
@@ -1317,9 +1325,9 @@ namespace LibraryP2
             sLines[28] = globFeatElm[Ix].fCycParms[6].ToString(sArg, ci);
             sLines[29] = globFeatElm[Ix].fCycParms[7].ToString(sArg, ci);
 
-            sLines[28] = globFeatElm[Ix].fFeed_Teeth.ToString(sArg, ci);
-            sLines[29] = globFeatElm[Ix].fSpin_Teeth.ToString(sArg, ci);
-            sLines[30] = nL.ToString() + " END_FEATURE = DRILL_END";
+            sLines[30] = globFeatElm[Ix].fFeed_Teeth.ToString(sArg, ci);
+            sLines[31] = globFeatElm[Ix].fSpin_Teeth.ToString(sArg, ci);
+            sLines[32] = nL.ToString() + " END_FEATURE = DRILL_END";
             sLinesIn = new string[40];
             sLinesIn = sLines;
             return bRead;
@@ -1357,7 +1365,7 @@ namespace LibraryP2
             sLines[19] = "<Null>";
             sLines[20] = "<Null>";
             sLines[21] = globFeatElm[Ix].dbX.ToString(sArg, ci);
-            sLines[22] = globFeatElm[Ix].dbX.ToString(sArg, ci);
+            sLines[22] = globFeatElm[Ix].dbY.ToString(sArg, ci);
             sLines[23] = nL.ToString() + " END_FEATURE = DRILL_PNT_END";
             sLinesIn = new string[40];
             sLinesIn = sLines;
@@ -1384,10 +1392,10 @@ namespace LibraryP2
 
         /// <summary>
         /// Clears sFileOut so that it can be written, and reports the path actually used through
-        /// sFileNew. With bNew, a ".bak" copy is made first and flag [1] is cleared. If the delete
-        /// fails with an IO error, it tries the name with sNewExt instead. That alternative is
-        /// deleted if present, and a missing alternative leaves the result false. A file that does
-        /// not exist counts as success.
+        /// sFileNew. With bNew, a ".bak" copy is made first and flag [1] is cleared. If the copy or
+        /// the delete fails with an IO error, it tries the name with sNewExt instead. That
+        /// alternative is deleted if present, and a missing alternative is free to use. A file that
+        /// does not exist counts as success.
         /// </summary>
         internal static bool CheckOpenFile(string sFileOut, string sNewExt, bool bNew, ref string sMsgErr, ref bool[] bSaveP2File, ref string sFileNew)
         {
@@ -1396,15 +1404,15 @@ namespace LibraryP2
             string sFileTmp = sFileOut;
             if (File.Exists(sFileTmp))
             {
-                if (bNew == true)
-                {
-                    bSaveP2File[1] = false;
-                    // The backup is made before the delete, so the old output survives even if the
-                    // rest of the save fails.
-                    File.Copy(sFileTmp, sFileBak, true);
-                }
                 try
                 {
+                    if (bNew == true)
+                    {
+                        bSaveP2File[1] = false;
+                        // The backup is made before the delete, so the old output survives even if
+                        // the rest of the save fails.
+                        File.Copy(sFileTmp, sFileBak, true);
+                    }
                     File.Delete(sFileTmp);
                     returnOk = true;
                 }
@@ -1429,6 +1437,7 @@ namespace LibraryP2
                                 returnOk = false;
                             }
                         }
+                        else returnOk = true;
                     }
                     else
                     {

@@ -36,8 +36,8 @@ namespace LibraryP2.Tests
             string[] lines = File.ReadAllLines(s.Clf);
             string[] tool = lines.Skip(83).Take(48).ToArray();
             tool[1] = "1 12"; tool[4] = "4 4.0";
-            File.WriteAllLines(s.Clf, lines.Take(286).Concat(lines.Skip(1).Take(12)).Concat(lines.Skip(77).Take(6))
-                .Concat(tool).Concat(lines.Skip(131).Take(155)).Concat(lines.Skip(286)));
+            File.WriteAllLines(s.Clf, lines.Take(287).Concat(lines.Skip(1).Take(12)).Concat(lines.Skip(77).Take(6))
+                .Concat(tool).Concat(lines.Skip(131).Take(156)).Concat(lines.Skip(287)));
             Assert.True(s.Load(s.Clf), s.Msg);
 
             Assert.Equal("Total Tools at this CL-FILE = 2", s.Msg);
