@@ -5,7 +5,7 @@ namespace LibraryP2
     public partial class ClassPPARMS
     {
         /// <summary>
-        /// Fields of the transformation-matrix record; its PreSet is in ClassPPARMS.6.cs.
+        /// Fields of the transformation-matrix record; its PreSet is in ClassPPARMS.MatrixAndProfiles.cs.
         /// isMac2 selects the machine-space conversion through InvMacConvMat (4x4).
         /// </summary>
         public partial class pcode_TMATRIX
