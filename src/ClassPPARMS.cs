@@ -47,7 +47,7 @@ namespace LibraryP2
 				// distinct from every other class's markers so that blocks can be told apart.
 				sHeader = "MOVE";
 				sFooter = "MOVE_END";
-				iGlobFeatElm = -1; //<CompareGlobFeatElmProj />
+				iGlobFeatElm = -1;
 				// Slot 0 is always the command code, typed Int. Its position value equals iTag,
 				// here 1. The slots after it are the data fields.
 				sTypeSC[0] = "Int";
@@ -143,7 +143,7 @@ namespace LibraryP2
 				sLines = new string[iIndex];
 				sHeader = "MOVE_4X";
 				sFooter = "MOVE_4X_END";
-				iGlobFeatElm = -1; //<CompareGlobFeatElmProj />
+				iGlobFeatElm = -1;
 				sTypeSC[0] = "Int";
 				// Slot 0 carries the code 94, equal to iTag. Only slot 0 differs from the position
 				// pattern of the following slots.
@@ -228,7 +228,7 @@ namespace LibraryP2
 				sLines = new string[iIndex];
 				sHeader = "MOVE_WC";
 				sFooter = "MOVE_WC_END";
-				iGlobFeatElm = -1; //<CompareGlobFeatElmProj />
+				iGlobFeatElm = -1;
 				sTypeSC[0] = "Int";
 				iIndexSC[0] = 117;
 				sTypeSC[1] = "Float";
@@ -310,7 +310,7 @@ namespace LibraryP2
 				sLines = new string[iIndex];
 				sHeader = "MOVE_4XPCS";
 				sFooter = "MOVE_4XPCS_END";
-				iGlobFeatElm = -1; //<CompareGlobFeatElmProj />
+				iGlobFeatElm = -1;
 				sTypeSC[0] = "Int";
 				iIndexSC[0] = 103105108;
 				sTypeSC[1] = "Int";
@@ -400,7 +400,7 @@ namespace LibraryP2
 				sLines = new string[iIndex];
 				sHeader = "MOVE_5X";
 				sFooter = "MOVE_5X_END";
-				iGlobFeatElm = -1; //<CompareGlobFeatElmProj />
+				iGlobFeatElm = -1;
 				sTypeSC[0] = "Int";
 				iIndexSC[0] = 162;
 				sTypeSC[1] = "Float";
@@ -509,7 +509,7 @@ namespace LibraryP2
 				sLines = new string[iIndex];
 				sHeader = "START_CARTESIAN";
 				sFooter = "START_CARTESIAN_END";
-				iGlobFeatElm = -1; //<CompareGlobFeatElmProj />
+				iGlobFeatElm = -1;
 				sTypeSC[0] = "Int";
 				iIndexSC[0] = 206;
 				sTypeSC[1] = "Int";
@@ -538,7 +538,7 @@ namespace LibraryP2
 				sLines = new string[iIndex];
 				sHeader = "END_CARTESIAN";
 				sFooter = "END_CARTESIAN_END";
-				iGlobFeatElm = -1; //<CompareGlobFeatElmProj />
+				iGlobFeatElm = -1;
 				sTypeSC[0] = "Int";
 				iIndexSC[0] = 208;
 				sTypeSC[1] = "Int";
@@ -567,7 +567,7 @@ namespace LibraryP2
 				sLines = new string[iIndex];
 				sHeader = "START_POLAR";
 				sFooter = "START_POLAR_END";
-				iGlobFeatElm = -1; //<CompareGlobFeatElmProj />
+				iGlobFeatElm = -1;
 				sTypeSC[0] = "Int";
 				iIndexSC[0] = 207;
 				sTypeSC[1] = "Int";
@@ -596,7 +596,7 @@ namespace LibraryP2
 				sLines = new string[iIndex];
 				sHeader = "END_POLAR";
 				sFooter = "END_POLAR_END";
-				iGlobFeatElm = -1; //<CompareGlobFeatElmProj />
+				iGlobFeatElm = -1;
 				sTypeSC[0] = "Int";
 				iIndexSC[0] = 209;
 				sTypeSC[1] = "Int";
@@ -626,7 +626,7 @@ namespace LibraryP2
 				sLines = new string[iIndex];
 				sHeader = "LINE";
 				sFooter = "LINE_END";
-				iGlobFeatElm = -1; //<CompareGlobFeatElmProj />
+				iGlobFeatElm = -1;
 				sTypeSC[0] = "Int";
 				iIndexSC[0] = 2;
 				sTypeSC[1] = "Float";
@@ -741,7 +741,7 @@ namespace LibraryP2
 				sLines = new string[iIndex];
 				sHeader = "LINE_ON";
 				sFooter = "LINE_ON_END";
-				iGlobFeatElm = -1; //<CompareGlobFeatElmProj />
+				iGlobFeatElm = -1;
 				sTypeSC[0] = "Int";
 				iIndexSC[0] = 44;
 				sTypeSC[1] = "Int";
@@ -815,7 +815,7 @@ namespace LibraryP2
 				sLines = new string[iIndex];
 				sHeader = "LINE_4X";
 				sFooter = "LINE_4X_END";
-				iGlobFeatElm = -1; //<CompareGlobFeatElmProj />
+				iGlobFeatElm = -1;
 				sTypeSC[0] = "Int";
 				iIndexSC[0] = 93;
 				sTypeSC[1] = "Float";
@@ -923,7 +923,7 @@ namespace LibraryP2
 				sLines = new string[iIndex];
 				sHeader = "LINE_5X";
 				sFooter = "LINE_5X_END";
-				iGlobFeatElm = -1; //<CompareGlobFeatElmProj />
+				iGlobFeatElm = -1;
 				sTypeSC[0] = "Int";
 				iIndexSC[0] = 161;
 				sTypeSC[1] = "Float";
