@@ -1134,7 +1134,7 @@ namespace LibraryP2
 
 
                 sTypeSC[1] = "Int";
-                iIndexSC[1] = (int)1;
+                iIndexSC[1] = 1;
             }
         }
         /// <summary>

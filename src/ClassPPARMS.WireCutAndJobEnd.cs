@@ -30,7 +30,7 @@ namespace LibraryP2
 
                     // The line buffer is sized from iIndex, so iIndex must be set before this
                     // allocation.
-                    sLines = new string[(int)iIndex];
+                    sLines = new string[iIndex];
                 
 
                 sHeader = "TURN_PROC";
@@ -81,7 +81,7 @@ namespace LibraryP2
                 iIndex = 10;
                 iTag = 126;
 
-                    sLines = new string[(int)iIndex];
+                    sLines = new string[iIndex];
                 
 
                 sHeader = "WC_ABS_REL";
@@ -125,7 +125,7 @@ namespace LibraryP2
                 iIndex = 10;
                 iTag = 125;
 
-                    sLines = new string[(int)iIndex];
+                    sLines = new string[iIndex];
                 
 
                 sHeader = "WC_CHNG_TOOL";
@@ -171,7 +171,7 @@ namespace LibraryP2
                 // With iIndSc = 1, the code carries only one parameter after the tag slot.
                 iTag = 128;
 
-                    sLines = new string[(int)iIndex];
+                    sLines = new string[iIndex];
                 
 
                 sHeader = "WC_G49_ARC";
@@ -210,7 +210,7 @@ namespace LibraryP2
                 iIndex = 10;
                 iTag = 132;
 
-                    sLines = new string[(int)iIndex];
+                    sLines = new string[iIndex];
                 
 
                 sHeader = "WC_G50";
@@ -249,7 +249,7 @@ namespace LibraryP2
                 iIndex = 10;
                 iTag = 133;
 
-                    sLines = new string[(int)iIndex];
+                    sLines = new string[iIndex];
                 
 
                 sHeader = "WC_G51";
@@ -288,7 +288,7 @@ namespace LibraryP2
                 iIndex = 10;
                 iTag = 124;
 
-                    sLines = new string[(int)iIndex];
+                    sLines = new string[iIndex];
                 
 
                 sHeader = "WC_INFO";
@@ -335,7 +335,7 @@ namespace LibraryP2
                 iIndex = 10;
                 iTag = 120;
 
-                    sLines = new string[(int)iIndex];
+                    sLines = new string[iIndex];
                 
 
                 sHeader = "WC_INSERT_WIRE";
@@ -374,7 +374,7 @@ namespace LibraryP2
                 iIndex = 10;
                 iTag = 129;
 
-                    sLines = new string[(int)iIndex];
+                    sLines = new string[iIndex];
                 
 
                 sHeader = "WC_T";
@@ -427,7 +427,7 @@ namespace LibraryP2
                 iIndex = 10;
                 iTag = 131;
 
-                    sLines = new string[(int)iIndex];
+                    sLines = new string[iIndex];
                 
 
                 sHeader = "WC_POS_PNT";
@@ -477,7 +477,7 @@ namespace LibraryP2
                 iIndex = 10;
                 iTag = 130;
 
-                    sLines = new string[(int)iIndex];
+                    sLines = new string[iIndex];
                 
 
                 sHeader = "WC_POS";
@@ -542,7 +542,7 @@ namespace LibraryP2
                 iIndex = 10;
                 iTag = 127;
 
-                    sLines = new string[(int)iIndex];
+                    sLines = new string[iIndex];
                 
 
                 sHeader = "WC_PROGRAM_PLANE";
@@ -583,7 +583,7 @@ namespace LibraryP2
                 iIndex = 10;
                 iTag = 203;
 
-                    sLines = new string[(int)iIndex];
+                    sLines = new string[iIndex];
                 
 
                 sHeader = "OFFSET_CHANGE";
@@ -630,7 +630,7 @@ namespace LibraryP2
                 iIndex = 10;
                 iTag = 223;
 
-                    sLines = new string[(int)iIndex];
+                    sLines = new string[iIndex];
                 
 
                 sHeader = "OFFSET_HEIGHT";
@@ -671,7 +671,7 @@ namespace LibraryP2
                 iIndex = 10;
                 iTag = 204;
 
-                    sLines = new string[(int)iIndex];
+                    sLines = new string[iIndex];
                 
 
                 sHeader = "FIXTURE_CHANGE";
@@ -721,7 +721,7 @@ namespace LibraryP2
                 iIndex = 10;
                 iTag = 9003;
 
-                    sLines = new string[(int)iIndex];
+                    sLines = new string[iIndex];
                 
 
                 sHeader = "START_BACK_SPINDLE";
@@ -780,17 +780,17 @@ namespace LibraryP2
                 // i runs from 1 to 50, and j starts at the first slot after the fixed fields.
                 int i = 1;
                 int j = 23;
-                while (i <= (int)50)
+                while (i <= 50)
                 {
                     sTypeSC[j] = "Float";
                     // Group i is placed at positions 30+3(i-1), 31+3(i-1) and 32+3(i-1). For
                     // example, i=1 puts slots 23, 24, 25 at positions 30, 31, 32, and i=50 puts
                     // slots 170, 171, 172 at positions 177, 178, 179.
-                    iIndexSC[j] = (int)(30 + 3 * (i - 1));
+                    iIndexSC[j] = 30 + 3 * (i - 1);
                     sTypeSC[(j + 1)] = "Char";
-                    iIndexSC[(j + 1)] = (int)(31 + 3 * (i - 1));
+                    iIndexSC[(j + 1)] = 31 + 3 * (i - 1);
                     sTypeSC[(j + 2)] = "Int";
-                    iIndexSC[(j + 2)] = (int)(32 + 3 * (i - 1));
+                    iIndexSC[(j + 2)] = 32 + 3 * (i - 1);
 
                     j = j + 3;
                     i++;
@@ -830,7 +830,7 @@ namespace LibraryP2
                 iIndex = 10;
                 iTag = 9004;
 
-                    sLines = new string[(int)iIndex];
+                    sLines = new string[iIndex];
                 
 
                 sHeader = "END_BACK_SPINDLE";
@@ -884,14 +884,14 @@ namespace LibraryP2
                 int j = 20;
                 // The groups use the same positions as in START_BACK_SPINDLE (30..179), but start
                 // at slot 20 instead of 23.
-                while (i <= (int)50)
+                while (i <= 50)
                 {
                     sTypeSC[j] = "Float";
-                    iIndexSC[j] = (int)(30 + 3 * (i - 1));
+                    iIndexSC[j] = 30 + 3 * (i - 1);
                     sTypeSC[(j + 1)] = "Char";
-                    iIndexSC[(j + 1)] = (int)(31 + 3 * (i - 1));
+                    iIndexSC[(j + 1)] = 31 + 3 * (i - 1);
                     sTypeSC[(j + 2)] = "Int";
-                    iIndexSC[(j + 2)] = (int)(32 + 3 * (i - 1));
+                    iIndexSC[(j + 2)] = 32 + 3 * (i - 1);
 
                     j = j + 3;
                     i++;
@@ -926,7 +926,7 @@ namespace LibraryP2
                 iIndex = 10;
                 iTag = 212;
 
-                    sLines = new string[(int)iIndex];
+                    sLines = new string[iIndex];
                 
 
                 sHeader = "JOB_PLANE";
@@ -967,7 +967,7 @@ namespace LibraryP2
                 iIndex = 10;
                 iTag = 220;
 
-                    sLines = new string[(int)iIndex];
+                    sLines = new string[iIndex];
                 
 
                 sHeader = "END_OF_JOB";
@@ -1006,7 +1006,7 @@ namespace LibraryP2
                 iIndex = 10;
                 iTag = 222;
 
-                    sLines = new string[(int)iIndex];
+                    sLines = new string[iIndex];
                 
 
                 sHeader = "END_OF_FILE";
@@ -1049,7 +1049,7 @@ namespace LibraryP2
                 iIndex = 10;
                 iTag = 221;
 
-                    sLines = new string[(int)iIndex];
+                    sLines = new string[iIndex];
                 
 
                 sHeader = "CALL_PRMS_INFO";
@@ -1093,7 +1093,7 @@ namespace LibraryP2
                 iIndex = 10;
                 iTag = 95;
 
-                                    sLines = new string[(int)iIndex];
+                                    sLines = new string[iIndex];
                 
 
                 sHeader = "TURN_CHNG_TOOL";

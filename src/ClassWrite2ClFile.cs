@@ -101,12 +101,12 @@ namespace LibraryP2
                 }
 
                 OK = LibraryCL.Utils.New_Parse(P2_LINE.sLines[37], ref Feed);
-                dbFeedRateCC = (double)Feed;
+                dbFeedRateCC = Feed;
             }
             else
             {
                 OK = LibraryCL.Utils.New_Parse(P2_LINE.sLines[31], ref Feed);
-                dbFeedRateCC = (double)Feed;
+                dbFeedRateCC = Feed;
             }
 
             // A change of 0.0001 or less is treated as the same feed, so repeated feeds produce no
@@ -242,7 +242,7 @@ namespace LibraryP2
             double dbFeedRateCC = 0.00;
 
             bOk = LibraryCL.Utils.New_Parse(P2_LINE_ON.sLines[9], ref Feed);
-            dbFeedRateCC = (double)Feed;
+            dbFeedRateCC = Feed;
 
             if (!LibraryCL.Utils.withinTolerance(globTools.fFeedrate[globTools.Index], dbFeedRateCC, dbTol))
             {
@@ -488,7 +488,7 @@ namespace LibraryP2
             double dbFeedRateCC = 0.00;
 
             bOk = LibraryCL.Utils.New_Parse(P2_LINE_4X.sLines[36], ref Feed);
-            dbFeedRateCC = (double)Feed;
+            dbFeedRateCC = Feed;
 
             if (!LibraryCL.Utils.withinTolerance(globTools.fFeedrate[globTools.Index], dbFeedRateCC, dbTol))
             {
@@ -663,7 +663,7 @@ namespace LibraryP2
             double dbFeedRateCC = 0.00;
 
             bOk = LibraryCL.Utils.New_Parse(P2_LINE_4XPCS.sLines[13], ref Feed);
-            dbFeedRateCC = (double)Feed;
+            dbFeedRateCC = Feed;
 
             if (!LibraryCL.Utils.withinTolerance(globTools.fFeedrate[globTools.Index], dbFeedRateCC, dbTol))
             {
@@ -836,12 +836,12 @@ namespace LibraryP2
                 bOk = LibraryCL.Utils.New_Parse(P2_LINE_5X.sLines[9], ref Jv);
                 bOk = LibraryCL.Utils.New_Parse(P2_LINE_5X.sLines[10], ref Kv);
                 bOk = LibraryCL.Utils.New_Parse(P2_LINE_5X.sLines[11], ref Feed);
-                dbFeedRateCC = (double)Feed;
+                dbFeedRateCC = Feed;
             }
             else
             {
                 bOk = LibraryCL.Utils.New_Parse(P2_LINE_5X.sLines[31], ref Feed);
-                dbFeedRateCC = (double)Feed;
+                dbFeedRateCC = Feed;
             }
 
             

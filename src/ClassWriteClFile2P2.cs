@@ -88,7 +88,7 @@ namespace LibraryP2
             int iOffset = 1;
 
             string[] si = sLinesIn;
-            float fFeednlim = (float)10000.0;
+            float fFeednlim = 10000.0f;
             int iTeethlim = 1000;
             double[] d1 = { 0.0, 0.0, 0.0, 0.0001, 0.0 };
             bool[] b1 = { false, false, false, false };

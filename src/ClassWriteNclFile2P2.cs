@@ -552,7 +552,7 @@ namespace LibraryP2
                     // example, x1-cx = -1 and kz-z2 = 0 give atan2 = -π/2, stored as 3π/2, which
                     // is "4.7124".
                     t1 = Math.Atan2((x1 - cx), (kz - z2));
-                    if (t1 < (double)0) t1 += (double)(rd * (double)2);
+                    if (t1 < 0) t1 += rd * 2;
                     t2 = Math.Atan2((x2 - cx), (z1 - z2));
 
                     sLines[39] = t1.ToString(sArg, ci);

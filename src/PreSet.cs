@@ -160,7 +160,7 @@ namespace LibraryP2
                                 // has 200 slots, so an INI with more lines than that throws and
                                 // ends in the catch below.
                                 sMsgErr[iIndexHead] = sCmdIn;
-                                if (sCmdIn.ToString().Trim().StartsWith(sCmd[0]))//:[FILES
+                                if (sCmdIn.Trim().StartsWith(sCmd[0]))//:[FILES
                                 {
                                     int iFiles = 0;//: Counter:
                                     // The fixture counter starts at -1 so the first
@@ -177,7 +177,7 @@ namespace LibraryP2
                                     if (iIxI[0] > 0) sMsgErr[0] = "OK:[" + iFiles + "] = " + sMsgErr[0];
                                     else sMsgErr[0] = "ERROR:[" + iFiles + "] = " + sMsgErr[0];
                                 }
-                                else if (sCmdIn.ToString().Trim().StartsWith(sCmd[1]))//:[SYSTEM
+                                else if (sCmdIn.Trim().StartsWith(sCmd[1]))//:[SYSTEM
                                 {
                                     sSYSTEM[0] = sCmdIn;
                                     sMsgErr[0] = "";
@@ -189,7 +189,7 @@ namespace LibraryP2
                                     if (iIxI[2] == i) sMsgErr[0] = "OK:[" + i + "] = " + sMsgErr[0];
                                     else sMsgErr[0] = "ERROR:[" + i + "] = " + sMsgErr[0];
                                 }
-                                else if (sCmdIn.ToString().Trim().StartsWith(sCmd[2]))//:[VISUAL
+                                else if (sCmdIn.Trim().StartsWith(sCmd[2]))//:[VISUAL
                                 {
                                     sVISUAL_PROPERTIES[0] = sCmdIn;
                                     sMsgErr[0] = "";
@@ -198,7 +198,7 @@ namespace LibraryP2
                                     if (iIxI[3] == i) sMsgErr[0] = "OK:[" + i + "] = " + sMsgErr[0];
                                     else sMsgErr[0] = "ERROR:[" + i + "] = " + sMsgErr[0];
                                 }
-                                else if (sCmdIn.ToString().Trim().StartsWith(sCmd[3]))//:[TOOL
+                                else if (sCmdIn.Trim().StartsWith(sCmd[3]))//:[TOOL
                                 {
                                     sTOOL_COLORS[0] = sCmdIn;
                                     sMsgErr[0] = "";
@@ -216,7 +216,7 @@ namespace LibraryP2
                                     else sMsgErr[0] = "ERROR:[" + i + "] = " + sMsgErr[0];
                                     iIxI[4] = i;
                                 }
-                                else if (sCmdIn.ToString().Trim().StartsWith(sCmd[4])) //:[MODE
+                                else if (sCmdIn.Trim().StartsWith(sCmd[4])) //:[MODE
                                 {
                                     // The MODE section is read as exactly one following line; its
                                     // value after '=' must be an integer, or int.Parse throws and
@@ -228,7 +228,7 @@ namespace LibraryP2
                                         iMode_TPE = int.Parse(s1);
                                     }
                                 }
-                                else if (sCmdIn.ToString().Trim().StartsWith("[End-File")) //     :[End-File
+                                else if (sCmdIn.Trim().StartsWith("[End-File")) //     :[End-File
                                 {
                                     if (bExist)
                                     {
@@ -406,7 +406,7 @@ namespace LibraryP2
                 if (fLoadResult == DialogResult.OK)
                 {
                     frmLoadP2.outputDATA(globData, globTools, globFeatNo, ref M_TMATRIX);
-                    if (globData.bSolidCAM) globData.currUnits = (bool)frmLoadP2.bUnits;
+                    if (globData.bSolidCAM) globData.currUnits = frmLoadP2.bUnits;
                     globData.sMachineMode = (string)frmLoadP2.sMachineMode.Clone();
                     bOK = true;
                 }
@@ -460,16 +460,16 @@ namespace LibraryP2
                             {
                                 if ((string)(frm.Controls[j].Tag) == "JobName")
                                 {
-                                    frm.Controls[j].Text = (string)sJobName;
+                                    frm.Controls[j].Text = sJobName;
                                     frm.Controls[j].Focus();
-                                    PreSet.IndexControls[0] = (int)j;
+                                    PreSet.IndexControls[0] = j;
                                 }
                             }
                             else if (frm.Controls[j] is Button)
                             {
                                 if ((string)(frm.Controls[j].Tag) == "btnCANCEL")
                                 {
-                                    PreSet.IndexControls[2] = (int)j;
+                                    PreSet.IndexControls[2] = j;
                                 }
                             }
                             j++;
@@ -484,7 +484,7 @@ namespace LibraryP2
                         {
                             if ((string)(frm.Controls[j].Tag) == "JobName")
                             {
-                                frm.Controls[j].Text = (string)sJobName;
+                                frm.Controls[j].Text = sJobName;
                                 frm.Controls[j].Focus();
                             }
                         }
@@ -506,9 +506,9 @@ namespace LibraryP2
                                 {
                                     if ((string)(frm.Controls[j].Tag) == "Num")
                                     {
-                                        frm.Controls[j].Text = (string)sOut;
+                                        frm.Controls[j].Text = sOut;
                                         frm.Controls[j].Focus();
-                                        PreSet.IndexControls[1] = (int)j;
+                                        PreSet.IndexControls[1] = j;
                                         bReplaceFound = true;
                                     }
                                 }
@@ -516,9 +516,9 @@ namespace LibraryP2
                                 {
                                     if ((string)(frm.Controls[j].Tag) == "ON")
                                     {
-                                        frm.Controls[j].Text = (string)sOut;
+                                        frm.Controls[j].Text = sOut;
                                         frm.Controls[j].Focus();
-                                        PreSet.IndexControls[1] = (int)j;
+                                        PreSet.IndexControls[1] = j;
                                         bReplaceFound = true;
                                     }
                                 }
@@ -542,7 +542,7 @@ namespace LibraryP2
                             {
                                 if ((string)(frm.Controls[j].Tag) == "ON")
                                 {
-                                    frm.Controls[j].Text = (string)sOut;
+                                    frm.Controls[j].Text = sOut;
                                     frm.Controls[j].Focus();
                                 }
                             }
