@@ -73,17 +73,16 @@ namespace LibraryP2
             bool bRet = false;
             int iRet =  -1;
             ////---FILE BINARIO P2 come input (da cui leggo) TPE -- Si potrebbe gestire anche il pcode Peg
-            string full_p_file = sFileP2Bin;
             if (bOpen)
             {
                 // Security init runs before each open and close call into the load library.
                 iRet = LibReadP2.api_init_security();
-                bRet = LibReadP2.L_api_open_load_pcode_file(full_p_file);///Link2LoadSavePcode.dll' EntryPoint=L_api_open_load_pcode_file
+                bRet = LibReadP2.L_api_open_load_pcode_file(sFileP2Bin);///Link2LoadSavePcode.dll' EntryPoint=L_api_open_load_pcode_file
             }
             else
             {
                 iRet = LibReadP2.api_init_security();
-                bRet = LibReadP2.L_api_close_pcode_load_file(full_p_file);///Link2LoadSavePcode.dll' EntryPoint=L_api_close_pcode_load_file
+                bRet = LibReadP2.L_api_close_pcode_load_file(sFileP2Bin);///Link2LoadSavePcode.dll' EntryPoint=L_api_close_pcode_load_file
             }
             return bRet;
         }
@@ -99,13 +98,12 @@ namespace LibraryP2
             int iRet = -1;
             bool bRet = false;
             ////---FILE BINARIO P2 come input (da cui leggo) TPE -- Si potrebbe gestire anche il pcode Peg
-            string full_p_file = sFileP2Bin;
             // The job name must not be null even though it is not passed on to the native call.
             char[] New_P_Job_Name = sJobName.ToCharArray();
             if (bOpen)
             {
                 iRet = LibReadP2.api_init_security();
-                bRet = LibReadP2.Api_open_pcode_save_fileFromTPE(bDebug, full_p_file);///LoadSavePcode.dll' EntryPoint="Api_open_pcode_save_fileFromTPE"
+                bRet = LibReadP2.Api_open_pcode_save_fileFromTPE(bDebug, sFileP2Bin);///LoadSavePcode.dll' EntryPoint="Api_open_pcode_save_fileFromTPE"
             }
             else
             {

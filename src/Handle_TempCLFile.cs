@@ -85,8 +85,7 @@ namespace LibraryP2
             }
 
             // Last filled slot is Index+2; with Index 4, lines 0..6 are written.
-            int max0 = Index + 2;
-            writeLineS2ClfFile(sFileName, max0, sSavedLines);
+            writeLineS2ClfFile(sFileName, Index + 2, sSavedLines);
             return bFlag;
         }
 

@@ -125,7 +125,6 @@ namespace LibraryP2
             bool bUsingKmotionMachine = true;
             bool bOpen = false;
             String sLine = "";
-            String BinFile = "";
             String[] TOK = new String[2000];
             // This name, beside the input, is only written as the header and passed on. The actual
             // copy goes to fileNameClOut1 in the temp folder.

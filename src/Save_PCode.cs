@@ -32,7 +32,6 @@ namespace LibraryP2
             int iIndexError = -1;
             string sFileSAVE = sFileOut + ".bak";
             string sFileSAVEP2 = sFileOut + ".txt";
-            string sFileNew = "";
             string sLine = "";
             string sTitle = "";
             string[] sLinesP2 = new string[20];
