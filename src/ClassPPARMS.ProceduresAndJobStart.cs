@@ -32,8 +32,8 @@ namespace LibraryP2
                 // Starts at -1, which is outside sLines, before any line is active.
                 this.Index = -1;
                 this.iIndex = 10;
-                // 0x12 = 18, the same value stored as the Int in slot 0 below.
-                this.iTag = 0x12;
+                // The same value is stored as the Int in slot 0 below.
+                this.iTag = 18;
                 // Sized from iIndex, so iIndex has to be set before this line. Calling PreSet
                 // again replaces the buffer and drops any lines already stored.
                 this.sLines = new string[this.iIndex];
@@ -98,7 +98,7 @@ namespace LibraryP2
         public class pcode_PROCEDURE_START
         {
             /// <summary>
-            /// 0x4ed after PreSet, which is the highest slot filled, not a count of slots.
+            /// 1261 after PreSet, which is the highest slot filled, not a count of slots.
             /// </summary>
             public int iIndSc; // Logical index to the Pcode-type
             internal string sHeader; // Description header
@@ -124,13 +124,13 @@ namespace LibraryP2
             /// </summary>
             public void PreSet()
             {
-                // 0x4ed = 1261 is the last slot filled below. Slots 0..1261 of the 1500-entry
+                // 1261 is the last slot filled below. Slots 0..1261 of the 1500-entry
                 // arrays are used, and the rest stay null and zero.
-                this.iIndSc = 0x4ed;
+                this.iIndSc = 1261;
                 this.Index = -1;
                 this.iIndex = 10;
-                // 0x9c = 156, the same value stored as the Int in slot 0.
-                this.iTag = 0x9c;
+                // The same value is stored as the Int in slot 0.
+                this.iTag = 156;
                 this.sLines = new string[this.iIndex];
                 this.sHeader = "PROCEDURE_START";
                 this.sFooter = "PROCEDURE_START_END";
@@ -139,7 +139,7 @@ namespace LibraryP2
                 // 156 equals iTag, so slot 0 carries the logical ID.
                 this.iIndexSC[0] = 156;
                 this.sTypeSC[1] = "Char";
-                // From slot 1 onward the slot index and the position match, up to slot 0x62.
+                // From slot 1 onward the slot index and the position match, up to slot 98.
                 this.iIndexSC[1] = 1;
                 this.sTypeSC[2] = "Int";
                 this.iIndexSC[2] = 2;
@@ -169,258 +169,258 @@ namespace LibraryP2
                 this.iIndexSC[14] = 14;
                 this.sTypeSC[15] = "Float";
                 this.iIndexSC[15] = 15;
-                this.sTypeSC[0x10] = "Float";
-                this.iIndexSC[0x10] = 0x10;
-                this.sTypeSC[0x11] = "Float";
-                this.iIndexSC[0x11] = 0x11;
-                this.sTypeSC[0x12] = "Float";
-                this.iIndexSC[0x12] = 0x12;
-                this.sTypeSC[0x13] = "Float";
-                this.iIndexSC[0x13] = 0x13;
+                this.sTypeSC[16] = "Float";
+                this.iIndexSC[16] = 16;
+                this.sTypeSC[17] = "Float";
+                this.iIndexSC[17] = 17;
+                this.sTypeSC[18] = "Float";
+                this.iIndexSC[18] = 18;
+                this.sTypeSC[19] = "Float";
+                this.iIndexSC[19] = 19;
                 this.sTypeSC[20] = "Float";
                 this.iIndexSC[20] = 20;
-                this.sTypeSC[0x15] = "Float";
-                this.iIndexSC[0x15] = 0x15;
-                this.sTypeSC[0x16] = "Float";
-                this.iIndexSC[0x16] = 0x16;
-                this.sTypeSC[0x17] = "Float";
-                this.iIndexSC[0x17] = 0x17;
-                this.sTypeSC[0x18] = "Float";
-                this.iIndexSC[0x18] = 0x18;
-                this.sTypeSC[0x19] = "Int";
-                this.iIndexSC[0x19] = 0x19;
-                this.sTypeSC[0x1a] = "Int";
-                this.iIndexSC[0x1a] = 0x1a;
-                this.sTypeSC[0x1b] = "Int";
-                this.iIndexSC[0x1b] = 0x1b;
-                this.sTypeSC[0x1c] = "Float";
-                this.iIndexSC[0x1c] = 0x1c;
-                this.sTypeSC[0x1d] = "Float";
-                this.iIndexSC[0x1d] = 0x1d;
+                this.sTypeSC[21] = "Float";
+                this.iIndexSC[21] = 21;
+                this.sTypeSC[22] = "Float";
+                this.iIndexSC[22] = 22;
+                this.sTypeSC[23] = "Float";
+                this.iIndexSC[23] = 23;
+                this.sTypeSC[24] = "Float";
+                this.iIndexSC[24] = 24;
+                this.sTypeSC[25] = "Int";
+                this.iIndexSC[25] = 25;
+                this.sTypeSC[26] = "Int";
+                this.iIndexSC[26] = 26;
+                this.sTypeSC[27] = "Int";
+                this.iIndexSC[27] = 27;
+                this.sTypeSC[28] = "Float";
+                this.iIndexSC[28] = 28;
+                this.sTypeSC[29] = "Float";
+                this.iIndexSC[29] = 29;
                 this.sTypeSC[30] = "Float";
                 this.iIndexSC[30] = 30;
-                this.sTypeSC[0x1f] = "Float";
-                this.iIndexSC[0x1f] = 0x1f;
-                this.sTypeSC[0x20] = "Int";
-                this.iIndexSC[0x20] = 0x20;
-                this.sTypeSC[0x21] = "Float";
-                this.iIndexSC[0x21] = 0x21;
-                this.sTypeSC[0x22] = "Int";
-                this.iIndexSC[0x22] = 0x22;
-                this.sTypeSC[0x23] = "Float";
-                this.iIndexSC[0x23] = 0x23;
-                this.sTypeSC[0x24] = "Float";
-                this.iIndexSC[0x24] = 0x24;
-                this.sTypeSC[0x25] = "Int";
-                this.iIndexSC[0x25] = 0x25;
-                this.sTypeSC[0x26] = "Int";
-                this.iIndexSC[0x26] = 0x26;
-                this.sTypeSC[0x27] = "Int";
-                this.iIndexSC[0x27] = 0x27;
+                this.sTypeSC[31] = "Float";
+                this.iIndexSC[31] = 31;
+                this.sTypeSC[32] = "Int";
+                this.iIndexSC[32] = 32;
+                this.sTypeSC[33] = "Float";
+                this.iIndexSC[33] = 33;
+                this.sTypeSC[34] = "Int";
+                this.iIndexSC[34] = 34;
+                this.sTypeSC[35] = "Float";
+                this.iIndexSC[35] = 35;
+                this.sTypeSC[36] = "Float";
+                this.iIndexSC[36] = 36;
+                this.sTypeSC[37] = "Int";
+                this.iIndexSC[37] = 37;
+                this.sTypeSC[38] = "Int";
+                this.iIndexSC[38] = 38;
+                this.sTypeSC[39] = "Int";
+                this.iIndexSC[39] = 39;
                 this.sTypeSC[40] = "Int";
                 this.iIndexSC[40] = 40;
-                this.sTypeSC[0x29] = "Float";
-                this.iIndexSC[0x29] = 0x29;
-                this.sTypeSC[0x2a] = "Float";
-                this.iIndexSC[0x2a] = 0x2a;
-                this.sTypeSC[0x2b] = "Int";
-                this.iIndexSC[0x2b] = 0x2b;
-                this.sTypeSC[0x2c] = "Float";
-                this.iIndexSC[0x2c] = 0x2c;
-                this.sTypeSC[0x2d] = "Float";
-                this.iIndexSC[0x2d] = 0x2d;
-                this.sTypeSC[0x2e] = "Int";
-                this.iIndexSC[0x2e] = 0x2e;
-                this.sTypeSC[0x2f] = "Float";
-                this.iIndexSC[0x2f] = 0x2f;
-                this.sTypeSC[0x30] = "Int";
-                this.iIndexSC[0x30] = 0x30;
-                this.sTypeSC[0x31] = "Int";
-                this.iIndexSC[0x31] = 0x31;
+                this.sTypeSC[41] = "Float";
+                this.iIndexSC[41] = 41;
+                this.sTypeSC[42] = "Float";
+                this.iIndexSC[42] = 42;
+                this.sTypeSC[43] = "Int";
+                this.iIndexSC[43] = 43;
+                this.sTypeSC[44] = "Float";
+                this.iIndexSC[44] = 44;
+                this.sTypeSC[45] = "Float";
+                this.iIndexSC[45] = 45;
+                this.sTypeSC[46] = "Int";
+                this.iIndexSC[46] = 46;
+                this.sTypeSC[47] = "Float";
+                this.iIndexSC[47] = 47;
+                this.sTypeSC[48] = "Int";
+                this.iIndexSC[48] = 48;
+                this.sTypeSC[49] = "Int";
+                this.iIndexSC[49] = 49;
                 this.sTypeSC[50] = "Float";
                 this.iIndexSC[50] = 50;
-                this.sTypeSC[0x33] = "Int";
-                this.iIndexSC[0x33] = 0x33;
-                this.sTypeSC[0x34] = "Int";
-                this.iIndexSC[0x34] = 0x34;
-                this.sTypeSC[0x35] = "Int";
-                this.iIndexSC[0x35] = 0x35;
-                this.sTypeSC[0x36] = "Int";
-                this.iIndexSC[0x36] = 0x36;
-                this.sTypeSC[0x37] = "Float";
-                this.iIndexSC[0x37] = 0x37;
-                this.sTypeSC[0x38] = "Float";
-                this.iIndexSC[0x38] = 0x38;
-                this.sTypeSC[0x39] = "Int";
-                this.iIndexSC[0x39] = 0x39;
-                this.sTypeSC[0x3a] = "Float";
-                this.iIndexSC[0x3a] = 0x3a;
-                this.sTypeSC[0x3b] = "Float";
-                this.iIndexSC[0x3b] = 0x3b;
+                this.sTypeSC[51] = "Int";
+                this.iIndexSC[51] = 51;
+                this.sTypeSC[52] = "Int";
+                this.iIndexSC[52] = 52;
+                this.sTypeSC[53] = "Int";
+                this.iIndexSC[53] = 53;
+                this.sTypeSC[54] = "Int";
+                this.iIndexSC[54] = 54;
+                this.sTypeSC[55] = "Float";
+                this.iIndexSC[55] = 55;
+                this.sTypeSC[56] = "Float";
+                this.iIndexSC[56] = 56;
+                this.sTypeSC[57] = "Int";
+                this.iIndexSC[57] = 57;
+                this.sTypeSC[58] = "Float";
+                this.iIndexSC[58] = 58;
+                this.sTypeSC[59] = "Float";
+                this.iIndexSC[59] = 59;
                 this.sTypeSC[60] = "Float";
                 this.iIndexSC[60] = 60;
-                this.sTypeSC[0x3d] = "Float";
-                this.iIndexSC[0x3d] = 0x3d;
-                this.sTypeSC[0x3e] = "Int";
-                this.iIndexSC[0x3e] = 0x3e;
-                this.sTypeSC[0x3f] = "Float";
-                this.iIndexSC[0x3f] = 0x3f;
-                this.sTypeSC[0x40] = "Float";
-                this.iIndexSC[0x40] = 0x40;
-                this.sTypeSC[0x41] = "Int";
-                this.iIndexSC[0x41] = 0x41;
-                this.sTypeSC[0x42] = "Int";
-                this.iIndexSC[0x42] = 0x42;
-                this.sTypeSC[0x43] = "Int";
-                this.iIndexSC[0x43] = 0x43;
-                this.sTypeSC[0x44] = "Int";
-                this.iIndexSC[0x44] = 0x44;
-                this.sTypeSC[0x45] = "Int";
-                this.iIndexSC[0x45] = 0x45;
+                this.sTypeSC[61] = "Float";
+                this.iIndexSC[61] = 61;
+                this.sTypeSC[62] = "Int";
+                this.iIndexSC[62] = 62;
+                this.sTypeSC[63] = "Float";
+                this.iIndexSC[63] = 63;
+                this.sTypeSC[64] = "Float";
+                this.iIndexSC[64] = 64;
+                this.sTypeSC[65] = "Int";
+                this.iIndexSC[65] = 65;
+                this.sTypeSC[66] = "Int";
+                this.iIndexSC[66] = 66;
+                this.sTypeSC[67] = "Int";
+                this.iIndexSC[67] = 67;
+                this.sTypeSC[68] = "Int";
+                this.iIndexSC[68] = 68;
+                this.sTypeSC[69] = "Int";
+                this.iIndexSC[69] = 69;
                 this.sTypeSC[70] = "Int";
                 this.iIndexSC[70] = 70;
-                this.sTypeSC[0x47] = "Int";
-                this.iIndexSC[0x47] = 0x47;
-                this.sTypeSC[0x48] = "Int";
-                this.iIndexSC[0x48] = 0x48;
-                this.sTypeSC[0x49] = "Int";
-                this.iIndexSC[0x49] = 0x49;
-                this.sTypeSC[0x4a] = "Int";
-                this.iIndexSC[0x4a] = 0x4a;
-                this.sTypeSC[0x4b] = "Float";
-                this.iIndexSC[0x4b] = 0x4b;
-                this.sTypeSC[0x4c] = "Float";
-                this.iIndexSC[0x4c] = 0x4c;
-                this.sTypeSC[0x4d] = "Float";
-                this.iIndexSC[0x4d] = 0x4d;
-                this.sTypeSC[0x4e] = "Float";
-                this.iIndexSC[0x4e] = 0x4e;
-                this.sTypeSC[0x4f] = "Int";
-                this.iIndexSC[0x4f] = 0x4f;
+                this.sTypeSC[71] = "Int";
+                this.iIndexSC[71] = 71;
+                this.sTypeSC[72] = "Int";
+                this.iIndexSC[72] = 72;
+                this.sTypeSC[73] = "Int";
+                this.iIndexSC[73] = 73;
+                this.sTypeSC[74] = "Int";
+                this.iIndexSC[74] = 74;
+                this.sTypeSC[75] = "Float";
+                this.iIndexSC[75] = 75;
+                this.sTypeSC[76] = "Float";
+                this.iIndexSC[76] = 76;
+                this.sTypeSC[77] = "Float";
+                this.iIndexSC[77] = 77;
+                this.sTypeSC[78] = "Float";
+                this.iIndexSC[78] = 78;
+                this.sTypeSC[79] = "Int";
+                this.iIndexSC[79] = 79;
                 this.sTypeSC[80] = "Int";
                 this.iIndexSC[80] = 80;
-                this.sTypeSC[0x51] = "Int";
-                this.iIndexSC[0x51] = 0x51;
-                this.sTypeSC[0x52] = "Int";
-                this.iIndexSC[0x52] = 0x52;
-                this.sTypeSC[0x53] = "Int";
-                this.iIndexSC[0x53] = 0x53;
-                this.sTypeSC[0x54] = "Int";
-                this.iIndexSC[0x54] = 0x54;
-                this.sTypeSC[0x55] = "Int";
-                this.iIndexSC[0x55] = 0x55;
-                this.sTypeSC[0x56] = "Int";
-                this.iIndexSC[0x56] = 0x56;
-                this.sTypeSC[0x57] = "Float";
-                this.iIndexSC[0x57] = 0x57;
-                this.sTypeSC[0x58] = "Int";
-                this.iIndexSC[0x58] = 0x58;
-                this.sTypeSC[0x59] = "Int";
-                this.iIndexSC[0x59] = 0x59;
+                this.sTypeSC[81] = "Int";
+                this.iIndexSC[81] = 81;
+                this.sTypeSC[82] = "Int";
+                this.iIndexSC[82] = 82;
+                this.sTypeSC[83] = "Int";
+                this.iIndexSC[83] = 83;
+                this.sTypeSC[84] = "Int";
+                this.iIndexSC[84] = 84;
+                this.sTypeSC[85] = "Int";
+                this.iIndexSC[85] = 85;
+                this.sTypeSC[86] = "Int";
+                this.iIndexSC[86] = 86;
+                this.sTypeSC[87] = "Float";
+                this.iIndexSC[87] = 87;
+                this.sTypeSC[88] = "Int";
+                this.iIndexSC[88] = 88;
+                this.sTypeSC[89] = "Int";
+                this.iIndexSC[89] = 89;
                 this.sTypeSC[90] = "Float";
                 this.iIndexSC[90] = 90;
-                this.sTypeSC[0x5b] = "Float";
-                this.iIndexSC[0x5b] = 0x5b;
-                this.sTypeSC[0x5c] = "Float";
-                this.iIndexSC[0x5c] = 0x5c;
-                this.sTypeSC[0x5d] = "Float";
-                this.iIndexSC[0x5d] = 0x5d;
-                this.sTypeSC[0x5e] = "Float";
-                this.iIndexSC[0x5e] = 0x5e;
-                this.sTypeSC[0x5f] = "Int";
-                this.iIndexSC[0x5f] = 0x5f;
-                this.sTypeSC[0x60] = "Int";
-                this.iIndexSC[0x60] = 0x60;
-                this.sTypeSC[0x61] = "Int";
-                this.iIndexSC[0x61] = 0x61;
-                this.sTypeSC[0x62] = "Int";
-                this.iIndexSC[0x62] = 0x62;
-                this.sTypeSC[0x63] = "Float";
-                this.iIndexSC[0x63] = 0x69;
+                this.sTypeSC[91] = "Float";
+                this.iIndexSC[91] = 91;
+                this.sTypeSC[92] = "Float";
+                this.iIndexSC[92] = 92;
+                this.sTypeSC[93] = "Float";
+                this.iIndexSC[93] = 93;
+                this.sTypeSC[94] = "Float";
+                this.iIndexSC[94] = 94;
+                this.sTypeSC[95] = "Int";
+                this.iIndexSC[95] = 95;
+                this.sTypeSC[96] = "Int";
+                this.iIndexSC[96] = 96;
+                this.sTypeSC[97] = "Int";
+                this.iIndexSC[97] = 97;
+                this.sTypeSC[98] = "Int";
+                this.iIndexSC[98] = 98;
+                this.sTypeSC[99] = "Float";
+                this.iIndexSC[99] = 105;
                 this.sTypeSC[100] = "Int";
-                this.iIndexSC[100] = 0x6a;
-                this.sTypeSC[0x65] = "Int";
-                this.iIndexSC[0x65] = 0x63;
-                this.sTypeSC[0x66] = "Float";
-                this.iIndexSC[0x66] = 100;
-                this.sTypeSC[0x67] = "Float";
-                this.iIndexSC[0x67] = 0x65;
-                this.sTypeSC[0x68] = "Int";
-                this.iIndexSC[0x68] = 0x66;
-                this.sTypeSC[0x69] = "Int";
-                this.iIndexSC[0x69] = 0x67;
-                // num counts groups from 1, and num2 is the next free slot.
-                int num = 1;
-                int num2 = 0x6a;
-                // Runs 50 times, starting at slot 0x6a (106) and ending with num2 at 0x100 (256).
+                this.iIndexSC[100] = 106;
+                this.sTypeSC[101] = "Int";
+                this.iIndexSC[101] = 99;
+                this.sTypeSC[102] = "Float";
+                this.iIndexSC[102] = 100;
+                this.sTypeSC[103] = "Float";
+                this.iIndexSC[103] = 101;
+                this.sTypeSC[104] = "Int";
+                this.iIndexSC[104] = 102;
+                this.sTypeSC[105] = "Int";
+                this.iIndexSC[105] = 103;
+                // i counts groups from 1, and j is the next free slot.
+                int i = 1;
+                int j = 106;
+                // Runs 50 times, starting at slot 106 and ending with j at 256.
                 // That is the slot where the next loop begins, so the slots stay contiguous.
                 // Changing the count here shifts that boundary.
-                while (num <= 50)
+                while (i <= 50)
                 {
-                    this.sTypeSC[num2] = "Float";
-                    // Each group of three takes slots num2..num2+2 and positions 110+3(num-1)
-                    // onward. For num=1 that is slots 106..108 at positions 110..112; for num=50
+                    this.sTypeSC[j] = "Float";
+                    // Each group of three takes slots j..j+2 and positions 110+3(i-1)
+                    // onward. For i=1 that is slots 106..108 at positions 110..112; for i=50
                     // it is slots 253..255 at positions 257..259.
-                    this.iIndexSC[num2] = 110 + (3 * (num - 1));
-                    this.sTypeSC[num2 + 1] = "Char";
-                    this.iIndexSC[num2 + 1] = 0x6f + (3 * (num - 1));
-                    this.sTypeSC[num2 + 2] = "Int";
-                    this.iIndexSC[num2 + 2] = 0x70 + (3 * (num - 1));
-                    num2 += 3;
-                    num++;
+                    this.iIndexSC[j] = 110 + (3 * (i - 1));
+                    this.sTypeSC[j + 1] = "Char";
+                    this.iIndexSC[j + 1] = 111 + (3 * (i - 1));
+                    this.sTypeSC[j + 2] = "Int";
+                    this.iIndexSC[j + 2] = 112 + (3 * (i - 1));
+                    j += 3;
+                    i++;
                 }
-                num = 1;
-                num2 = 0x100;
-                // Starts at slot 0x100 (256) and ends with num2 at 256+1000 = 1256 (0x4e8). That
-                // is the value num3 takes below.
-                while (num <= 100)
+                i = 1;
+                j = 256;
+                // Starts at slot 256 and ends with j at 256+1000 = 1256. That is the value k
+                // takes below.
+                while (i <= 100)
                 {
-                    this.sTypeSC[num2] = "Char";
-                    // Each of the 100 groups fills ten slots, mapped to positions 500+10(num-1)
-                    // through 509+10(num-1). For num=1 that is slots 256..265 at positions
-                    // 500..509; for num=100 it is slots 1246..1255 at positions 1490..1499.
-                    this.iIndexSC[num2] = 500 + (10 * (num - 1));
-                    this.sTypeSC[num2 + 1] = "Int";
-                    this.iIndexSC[num2 + 1] = 0x1f5 + (10 * (num - 1));
-                    this.sTypeSC[num2 + 2] = "Float";
-                    this.iIndexSC[num2 + 2] = 0x1f6 + (10 * (num - 1));
-                    this.sTypeSC[num2 + 3] = "Float";
-                    this.iIndexSC[num2 + 3] = 0x1f7 + (10 * (num - 1));
-                    this.sTypeSC[num2 + 4] = "Int";
-                    this.iIndexSC[num2 + 4] = 0x1f8 + (10 * (num - 1));
-                    this.sTypeSC[num2 + 5] = "Int";
-                    this.iIndexSC[num2 + 5] = 0x1f9 + (10 * (num - 1));
-                    this.sTypeSC[num2 + 6] = "Int";
-                    this.iIndexSC[num2 + 6] = 0x1fa + (10 * (num - 1));
-                    this.sTypeSC[num2 + 7] = "Int";
-                    this.iIndexSC[num2 + 7] = 0x1fb + (10 * (num - 1));
-                    this.sTypeSC[num2 + 8] = "Float";
-                    this.iIndexSC[num2 + 8] = 0x1fc + (10 * (num - 1));
-                    this.sTypeSC[num2 + 9] = "Float";
-                    this.iIndexSC[num2 + 9] = 0x1fd + (10 * (num - 1));
-                    num2 += 10;
-                    num++;
+                    this.sTypeSC[j] = "Char";
+                    // Each of the 100 groups fills ten slots, mapped to positions 500+10(i-1)
+                    // through 509+10(i-1). For i=1 that is slots 256..265 at positions
+                    // 500..509; for i=100 it is slots 1246..1255 at positions 1490..1499.
+                    this.iIndexSC[j] = 500 + (10 * (i - 1));
+                    this.sTypeSC[j + 1] = "Int";
+                    this.iIndexSC[j + 1] = 501 + (10 * (i - 1));
+                    this.sTypeSC[j + 2] = "Float";
+                    this.iIndexSC[j + 2] = 502 + (10 * (i - 1));
+                    this.sTypeSC[j + 3] = "Float";
+                    this.iIndexSC[j + 3] = 503 + (10 * (i - 1));
+                    this.sTypeSC[j + 4] = "Int";
+                    this.iIndexSC[j + 4] = 504 + (10 * (i - 1));
+                    this.sTypeSC[j + 5] = "Int";
+                    this.iIndexSC[j + 5] = 505 + (10 * (i - 1));
+                    this.sTypeSC[j + 6] = "Int";
+                    this.iIndexSC[j + 6] = 506 + (10 * (i - 1));
+                    this.sTypeSC[j + 7] = "Int";
+                    this.iIndexSC[j + 7] = 507 + (10 * (i - 1));
+                    this.sTypeSC[j + 8] = "Float";
+                    this.iIndexSC[j + 8] = 508 + (10 * (i - 1));
+                    this.sTypeSC[j + 9] = "Float";
+                    this.iIndexSC[j + 9] = 509 + (10 * (i - 1));
+                    j += 10;
+                    i++;
                 }
-                // 0x4e8 = 1256 is the first slot after the second loop. The six fields here fill
-                // slots 1256..1261. The last of these, 1261, equals iIndSc (0x4ed), so iIndSc is
+                // 1256 is the first slot after the second loop. The six fields here fill
+                // slots 1256..1261. The last of these, 1261, equals iIndSc, so iIndSc is
                 // the highest filled slot.
-                int num3 = 0x4e8;
-                this.sTypeSC[num3] = "Float";
-                // These five Float fields read positions 0x640..0x644 (1600..1604). Positions
+                int k = 1256;
+                this.sTypeSC[k] = "Float";
+                // These five Float fields read positions 1600..1604. Positions
                 // 1500..1599 are never referenced by this layout.
-                this.iIndexSC[num3] = 0x640;
-                this.sTypeSC[num3 + 1] = "Float";
-                this.iIndexSC[num3 + 1] = 0x641;
-                this.sTypeSC[num3 + 2] = "Float";
-                this.iIndexSC[num3 + 2] = 0x642;
-                this.sTypeSC[num3 + 3] = "Float";
-                this.iIndexSC[num3 + 3] = 0x643;
-                this.sTypeSC[num3 + 4] = "Float";
-                this.iIndexSC[num3 + 4] = 0x644;
-                this.sTypeSC[num3 + 5] = "Int";
-                // The final Int field reads position 0x68 (104), so the position order does not
+                this.iIndexSC[k] = 1600;
+                this.sTypeSC[k + 1] = "Float";
+                this.iIndexSC[k + 1] = 1601;
+                this.sTypeSC[k + 2] = "Float";
+                this.iIndexSC[k + 2] = 1602;
+                this.sTypeSC[k + 3] = "Float";
+                this.iIndexSC[k + 3] = 1603;
+                this.sTypeSC[k + 4] = "Float";
+                this.iIndexSC[k + 4] = 1604;
+                this.sTypeSC[k + 5] = "Int";
+                // The final Int field reads position 104, so the position order does not
                 // follow the slot order at the end of the table.
-                this.iIndexSC[num3 + 5] = 0x68;
+                this.iIndexSC[k + 5] = 104;
             }
         }
 
@@ -448,19 +448,19 @@ namespace LibraryP2
             {
                 // Offset subtracted from every slot index below, so that the slots stay contiguous
                 // while the positions jump from 6 to 8.
-                int num = 1;
-                // 0x22 = 34 is the highest slot filled below, because of the offset by num.
-                this.iIndSc = 0x22;
+                int iOffset = 1;
+                // 34 is the highest slot filled below, because of the offset by iOffset.
+                this.iIndSc = 34;
                 this.Index = -1;
                 this.iIndex = 10;
-                // 0x8d = 141, also stored as the Int in slot 0.
-                this.iTag = 0x8d;
+                // Also stored as the Int in slot 0.
+                this.iTag = 141;
                 this.sLines = new string[this.iIndex];
                 this.sHeader = "PROCEDURE_CALL_PRMS";
                 this.sFooter = "PROCEDURE_CALL_PRMS_END";
                 this.iGlobFeatElm = -1;
                 this.sTypeSC[0] = "Int";
-                this.iIndexSC[0] = 0x8d;
+                this.iIndexSC[0] = 141;
                 this.sTypeSC[1] = "Float";
                 this.iIndexSC[1] = 1;
                 this.sTypeSC[2] = "Float";
@@ -474,66 +474,66 @@ namespace LibraryP2
                 this.iIndexSC[5] = 5;
                 this.sTypeSC[6] = "Int";
                 this.iIndexSC[6] = 6;
-                // num is 1, so slot k-1 maps to position k from here on. Slot 6 already holds
+                // iOffset is 1, so slot k-1 maps to position k from here on. Slot 6 already holds
                 // position 6, so slot 7 holds position 8 and position 7 is never mapped. The last
-                // slot written is 0x23-1 = 34, matching iIndSc (0x22).
-                this.sTypeSC[8 - num] = "Int";
-                this.iIndexSC[8 - num] = 8;
-                this.sTypeSC[9 - num] = "Int";
-                this.iIndexSC[9 - num] = 9;
-                this.sTypeSC[10 - num] = "Int";
-                this.iIndexSC[10 - num] = 10;
+                // slot written is 35-1 = 34, matching iIndSc.
+                this.sTypeSC[8 - iOffset] = "Int";
+                this.iIndexSC[8 - iOffset] = 8;
+                this.sTypeSC[9 - iOffset] = "Int";
+                this.iIndexSC[9 - iOffset] = 9;
+                this.sTypeSC[10 - iOffset] = "Int";
+                this.iIndexSC[10 - iOffset] = 10;
                 // From here to slot 34 every field is a Double.
-                this.sTypeSC[11 - num] = "Double";
-                this.iIndexSC[11 - num] = 11;
-                this.sTypeSC[12 - num] = "Double";
-                this.iIndexSC[12 - num] = 12;
-                this.sTypeSC[13 - num] = "Double";
-                this.iIndexSC[13 - num] = 13;
-                this.sTypeSC[14 - num] = "Double";
-                this.iIndexSC[14 - num] = 14;
-                this.sTypeSC[15 - num] = "Double";
-                this.iIndexSC[15 - num] = 15;
-                this.sTypeSC[0x10 - num] = "Double";
-                this.iIndexSC[0x10 - num] = 0x10;
-                this.sTypeSC[0x11 - num] = "Double";
-                this.iIndexSC[0x11 - num] = 0x11;
-                this.sTypeSC[0x12 - num] = "Double";
-                this.iIndexSC[0x12 - num] = 0x12;
-                this.sTypeSC[0x13 - num] = "Double";
-                this.iIndexSC[0x13 - num] = 0x13;
-                this.sTypeSC[20 - num] = "Double";
-                this.iIndexSC[20 - num] = 20;
-                this.sTypeSC[0x15 - num] = "Double";
-                this.iIndexSC[0x15 - num] = 0x15;
-                this.sTypeSC[0x16 - num] = "Double";
-                this.iIndexSC[0x16 - num] = 0x16;
-                this.sTypeSC[0x17 - num] = "Double";
-                this.iIndexSC[0x17 - num] = 0x17;
-                this.sTypeSC[0x18 - num] = "Double";
-                this.iIndexSC[0x18 - num] = 0x18;
-                this.sTypeSC[0x19 - num] = "Double";
-                this.iIndexSC[0x19 - num] = 0x19;
-                this.sTypeSC[0x1a - num] = "Double";
-                this.iIndexSC[0x1a - num] = 0x1a;
-                this.sTypeSC[0x1b - num] = "Double";
-                this.iIndexSC[0x1b - num] = 0x1b;
-                this.sTypeSC[0x1c - num] = "Double";
-                this.iIndexSC[0x1c - num] = 0x1c;
-                this.sTypeSC[0x1d - num] = "Double";
-                this.iIndexSC[0x1d - num] = 0x1d;
-                this.sTypeSC[30 - num] = "Double";
-                this.iIndexSC[30 - num] = 30;
-                this.sTypeSC[0x1f - num] = "Double";
-                this.iIndexSC[0x1f - num] = 0x1f;
-                this.sTypeSC[0x20 - num] = "Double";
-                this.iIndexSC[0x20 - num] = 0x20;
-                this.sTypeSC[0x21 - num] = "Double";
-                this.iIndexSC[0x21 - num] = 0x21;
-                this.sTypeSC[0x22 - num] = "Double";
-                this.iIndexSC[0x22 - num] = 0x22;
-                this.sTypeSC[0x23 - num] = "Double";
-                this.iIndexSC[0x23 - num] = 0x23;
+                this.sTypeSC[11 - iOffset] = "Double";
+                this.iIndexSC[11 - iOffset] = 11;
+                this.sTypeSC[12 - iOffset] = "Double";
+                this.iIndexSC[12 - iOffset] = 12;
+                this.sTypeSC[13 - iOffset] = "Double";
+                this.iIndexSC[13 - iOffset] = 13;
+                this.sTypeSC[14 - iOffset] = "Double";
+                this.iIndexSC[14 - iOffset] = 14;
+                this.sTypeSC[15 - iOffset] = "Double";
+                this.iIndexSC[15 - iOffset] = 15;
+                this.sTypeSC[16 - iOffset] = "Double";
+                this.iIndexSC[16 - iOffset] = 16;
+                this.sTypeSC[17 - iOffset] = "Double";
+                this.iIndexSC[17 - iOffset] = 17;
+                this.sTypeSC[18 - iOffset] = "Double";
+                this.iIndexSC[18 - iOffset] = 18;
+                this.sTypeSC[19 - iOffset] = "Double";
+                this.iIndexSC[19 - iOffset] = 19;
+                this.sTypeSC[20 - iOffset] = "Double";
+                this.iIndexSC[20 - iOffset] = 20;
+                this.sTypeSC[21 - iOffset] = "Double";
+                this.iIndexSC[21 - iOffset] = 21;
+                this.sTypeSC[22 - iOffset] = "Double";
+                this.iIndexSC[22 - iOffset] = 22;
+                this.sTypeSC[23 - iOffset] = "Double";
+                this.iIndexSC[23 - iOffset] = 23;
+                this.sTypeSC[24 - iOffset] = "Double";
+                this.iIndexSC[24 - iOffset] = 24;
+                this.sTypeSC[25 - iOffset] = "Double";
+                this.iIndexSC[25 - iOffset] = 25;
+                this.sTypeSC[26 - iOffset] = "Double";
+                this.iIndexSC[26 - iOffset] = 26;
+                this.sTypeSC[27 - iOffset] = "Double";
+                this.iIndexSC[27 - iOffset] = 27;
+                this.sTypeSC[28 - iOffset] = "Double";
+                this.iIndexSC[28 - iOffset] = 28;
+                this.sTypeSC[29 - iOffset] = "Double";
+                this.iIndexSC[29 - iOffset] = 29;
+                this.sTypeSC[30 - iOffset] = "Double";
+                this.iIndexSC[30 - iOffset] = 30;
+                this.sTypeSC[31 - iOffset] = "Double";
+                this.iIndexSC[31 - iOffset] = 31;
+                this.sTypeSC[32 - iOffset] = "Double";
+                this.iIndexSC[32 - iOffset] = 32;
+                this.sTypeSC[33 - iOffset] = "Double";
+                this.iIndexSC[33 - iOffset] = 33;
+                this.sTypeSC[34 - iOffset] = "Double";
+                this.iIndexSC[34 - iOffset] = 34;
+                this.sTypeSC[35 - iOffset] = "Double";
+                this.iIndexSC[35 - iOffset] = 35;
             }
         }
 
@@ -560,14 +560,14 @@ namespace LibraryP2
                 this.iIndSc = 3;
                 this.Index = -1;
                 this.iIndex = 10;
-                // 0x1a = 26, repeated as slot 0.
-                this.iTag = 0x1a;
+                // Repeated as slot 0.
+                this.iTag = 26;
                 this.sLines = new string[this.iIndex];
                 this.sHeader = "PROCEDURE_CALL";
                 this.sFooter = "PROCEDURE_CALL_END";
                 this.iGlobFeatElm = -1;
                 this.sTypeSC[0] = "Int";
-                this.iIndexSC[0] = 0x1a;
+                this.iIndexSC[0] = 26;
                 // Slot 1 is a Long, at position 1.
                 this.sTypeSC[1] = "Long";
                 this.iIndexSC[1] = 1;
@@ -600,14 +600,14 @@ namespace LibraryP2
                 this.iIndSc = 1;
                 this.Index = -1;
                 this.iIndex = 10;
-                // 0x1c = 28, repeated as slot 0.
-                this.iTag = 0x1c;
+                // Repeated as slot 0.
+                this.iTag = 28;
                 this.sLines = new string[this.iIndex];
                 this.sHeader = "PROCEDURE_END";
                 this.sFooter = "PROCEDURE_END_END";
                 this.iGlobFeatElm = -1;
                 this.sTypeSC[0] = "Int";
-                this.iIndexSC[0] = 0x1c;
+                this.iIndexSC[0] = 28;
                 this.sTypeSC[1] = "Int";
                 this.iIndexSC[1] = 1;
             }
@@ -635,14 +635,14 @@ namespace LibraryP2
                 this.iIndSc = 1;
                 this.Index = -1;
                 this.iIndex = 10;
-                // 0x9b = 155, repeated as slot 0.
-                this.iTag = 0x9b;
+                // Repeated as slot 0.
+                this.iTag = 155;
                 this.sLines = new string[this.iIndex];
                 this.sHeader = "PROCEDURE_CALL_POSITION";
                 this.sFooter = "PROCEDURE_CALL_POSITION_END";
                 this.iGlobFeatElm = -1;
                 this.sTypeSC[0] = "Int";
-                this.iIndexSC[0] = 0x9b;
+                this.iIndexSC[0] = 155;
                 this.sTypeSC[1] = "Int";
                 this.iIndexSC[1] = 1;
             }
@@ -670,14 +670,14 @@ namespace LibraryP2
                 this.iIndSc = 3;
                 this.Index = -1;
                 this.iIndex = 10;
-                // 0x66 = 102, repeated as slot 0.
-                this.iTag = 0x66;
+                // Repeated as slot 0.
+                this.iTag = 102;
                 this.sLines = new string[this.iIndex];
                 this.sHeader = "INIT_CPOS";
                 this.sFooter = "INIT_CPOS_END";
                 this.iGlobFeatElm = -1;
                 this.sTypeSC[0] = "Int";
-                this.iIndexSC[0] = 0x66;
+                this.iIndexSC[0] = 102;
                 this.sTypeSC[1] = "Float";
                 this.iIndexSC[1] = 1;
                 this.sTypeSC[2] = "Float";
@@ -710,14 +710,14 @@ namespace LibraryP2
                 this.iIndSc = 14;
                 this.Index = -1;
                 this.iIndex = 10;
-                // 0x56 = 86, repeated as slot 0.
-                this.iTag = 0x56;
+                // Repeated as slot 0.
+                this.iTag = 86;
                 this.sLines = new string[this.iIndex];
                 this.sHeader = "HOME_NUMBER";
                 this.sFooter = "HOME_NUMBER_END";
                 this.iGlobFeatElm = -1;
                 this.sTypeSC[0] = "Int";
-                this.iIndexSC[0] = 0x56;
+                this.iIndexSC[0] = 86;
                 this.sTypeSC[1] = "Float";
                 this.iIndexSC[1] = 1;
                 this.sTypeSC[2] = "Float";
@@ -770,19 +770,19 @@ namespace LibraryP2
             /// </summary>
             public void PreSet()
             {
-                // 0x30 = 48 is the highest slot filled, just within the 50-entry arrays. Adding a
+                // 48 is the highest slot filled, just within the 50-entry arrays. Adding a
                 // field here needs larger arrays.
-                this.iIndSc = 0x30;
+                this.iIndSc = 48;
                 this.Index = -1;
                 this.iIndex = 10;
-                // 0x98 = 152, repeated as slot 0.
-                this.iTag = 0x98;
+                // Repeated as slot 0.
+                this.iTag = 152;
                 this.sLines = new string[this.iIndex];
                 this.sHeader = "HOME_DATA";
                 this.sFooter = "HOME_DATA_END";
                 this.iGlobFeatElm = -1;
                 this.sTypeSC[0] = "Int";
-                this.iIndexSC[0] = 0x98;
+                this.iIndexSC[0] = 152;
                 this.sTypeSC[1] = "Int";
                 this.iIndexSC[1] = 1;
                 this.sTypeSC[2] = "Float";
@@ -814,73 +814,73 @@ namespace LibraryP2
                 this.iIndexSC[14] = 14;
                 this.sTypeSC[15] = "Double";
                 this.iIndexSC[15] = 15;
-                this.sTypeSC[0x10] = "Double";
-                this.iIndexSC[0x10] = 0x10;
-                this.sTypeSC[0x11] = "Double";
-                this.iIndexSC[0x11] = 0x11;
-                this.sTypeSC[0x12] = "Double";
-                this.iIndexSC[0x12] = 0x12;
-                this.sTypeSC[0x13] = "Double";
-                this.iIndexSC[0x13] = 0x13;
+                this.sTypeSC[16] = "Double";
+                this.iIndexSC[16] = 16;
+                this.sTypeSC[17] = "Double";
+                this.iIndexSC[17] = 17;
+                this.sTypeSC[18] = "Double";
+                this.iIndexSC[18] = 18;
+                this.sTypeSC[19] = "Double";
+                this.iIndexSC[19] = 19;
                 this.sTypeSC[20] = "Double";
                 this.iIndexSC[20] = 20;
-                this.sTypeSC[0x15] = "Double";
-                this.iIndexSC[0x15] = 0x15;
-                this.sTypeSC[0x16] = "Double";
-                this.iIndexSC[0x16] = 0x16;
-                this.sTypeSC[0x17] = "Double";
-                this.iIndexSC[0x17] = 0x17;
-                this.sTypeSC[0x18] = "Double";
-                this.iIndexSC[0x18] = 0x18;
-                this.sTypeSC[0x19] = "Double";
-                this.iIndexSC[0x19] = 0x19;
-                this.sTypeSC[0x1a] = "Double";
-                this.iIndexSC[0x1a] = 0x1a;
-                this.sTypeSC[0x1b] = "Double";
-                this.iIndexSC[0x1b] = 0x1b;
-                this.sTypeSC[0x1c] = "Double";
-                this.iIndexSC[0x1c] = 0x1c;
-                this.sTypeSC[0x1d] = "Double";
-                this.iIndexSC[0x1d] = 0x1d;
+                this.sTypeSC[21] = "Double";
+                this.iIndexSC[21] = 21;
+                this.sTypeSC[22] = "Double";
+                this.iIndexSC[22] = 22;
+                this.sTypeSC[23] = "Double";
+                this.iIndexSC[23] = 23;
+                this.sTypeSC[24] = "Double";
+                this.iIndexSC[24] = 24;
+                this.sTypeSC[25] = "Double";
+                this.iIndexSC[25] = 25;
+                this.sTypeSC[26] = "Double";
+                this.iIndexSC[26] = 26;
+                this.sTypeSC[27] = "Double";
+                this.iIndexSC[27] = 27;
+                this.sTypeSC[28] = "Double";
+                this.iIndexSC[28] = 28;
+                this.sTypeSC[29] = "Double";
+                this.iIndexSC[29] = 29;
                 this.sTypeSC[30] = "Double";
                 this.iIndexSC[30] = 30;
-                this.sTypeSC[0x1f] = "Double";
-                this.iIndexSC[0x1f] = 0x1f;
-                this.sTypeSC[0x20] = "Double";
-                this.iIndexSC[0x20] = 0x20;
-                this.sTypeSC[0x21] = "Double";
-                this.iIndexSC[0x21] = 0x21;
-                this.sTypeSC[0x22] = "Double";
-                this.iIndexSC[0x22] = 0x22;
-                this.sTypeSC[0x23] = "Double";
-                this.iIndexSC[0x23] = 0x23;
-                this.sTypeSC[0x24] = "Double";
-                this.iIndexSC[0x24] = 0x24;
-                this.sTypeSC[0x25] = "Double";
-                this.iIndexSC[0x25] = 0x25;
-                this.sTypeSC[0x26] = "Double";
-                this.iIndexSC[0x26] = 0x26;
-                this.sTypeSC[0x27] = "Double";
-                this.iIndexSC[0x27] = 0x27;
+                this.sTypeSC[31] = "Double";
+                this.iIndexSC[31] = 31;
+                this.sTypeSC[32] = "Double";
+                this.iIndexSC[32] = 32;
+                this.sTypeSC[33] = "Double";
+                this.iIndexSC[33] = 33;
+                this.sTypeSC[34] = "Double";
+                this.iIndexSC[34] = 34;
+                this.sTypeSC[35] = "Double";
+                this.iIndexSC[35] = 35;
+                this.sTypeSC[36] = "Double";
+                this.iIndexSC[36] = 36;
+                this.sTypeSC[37] = "Double";
+                this.iIndexSC[37] = 37;
+                this.sTypeSC[38] = "Double";
+                this.iIndexSC[38] = 38;
+                this.sTypeSC[39] = "Double";
+                this.iIndexSC[39] = 39;
                 this.sTypeSC[40] = "Double";
                 this.iIndexSC[40] = 40;
                 // Slot 41 is the only Char in this layout.
-                this.sTypeSC[0x29] = "Char";
-                this.iIndexSC[0x29] = 0x29;
-                this.sTypeSC[0x2a] = "Int";
-                this.iIndexSC[0x2a] = 0x2a;
-                this.sTypeSC[0x2b] = "Int";
-                this.iIndexSC[0x2b] = 0x2b;
-                this.sTypeSC[0x2c] = "Int";
-                this.iIndexSC[0x2c] = 0x2c;
-                this.sTypeSC[0x2d] = "Float";
-                this.iIndexSC[0x2d] = 0x2d;
-                this.sTypeSC[0x2e] = "Float";
-                this.iIndexSC[0x2e] = 0x2e;
-                this.sTypeSC[0x2f] = "Float";
-                this.iIndexSC[0x2f] = 0x2f;
-                this.sTypeSC[0x30] = "Int";
-                this.iIndexSC[0x30] = 0x30;
+                this.sTypeSC[41] = "Char";
+                this.iIndexSC[41] = 41;
+                this.sTypeSC[42] = "Int";
+                this.iIndexSC[42] = 42;
+                this.sTypeSC[43] = "Int";
+                this.iIndexSC[43] = 43;
+                this.sTypeSC[44] = "Int";
+                this.iIndexSC[44] = 44;
+                this.sTypeSC[45] = "Float";
+                this.iIndexSC[45] = 45;
+                this.sTypeSC[46] = "Float";
+                this.iIndexSC[46] = 46;
+                this.sTypeSC[47] = "Float";
+                this.iIndexSC[47] = 47;
+                this.sTypeSC[48] = "Int";
+                this.iIndexSC[48] = 48;
             }
         }
 
@@ -960,8 +960,8 @@ namespace LibraryP2
             /// </summary>
             public void PreSet()
             {
-                // 0x1f = 31 is the highest slot filled.
-                this.iIndSc = 0x1f;
+                // 31 is the highest slot filled.
+                this.iIndSc = 31;
                 this.Index = -1;
                 this.iIndex = 10;
                 // 100, repeated as slot 0. START_OF_JOB sets the same value.
@@ -1004,39 +1004,39 @@ namespace LibraryP2
                 // Slots 15..23 are Doubles.
                 this.sTypeSC[15] = "Double";
                 this.iIndexSC[15] = 15;
-                this.sTypeSC[0x10] = "Double";
-                this.iIndexSC[0x10] = 0x10;
-                this.sTypeSC[0x11] = "Double";
-                this.iIndexSC[0x11] = 0x11;
-                this.sTypeSC[0x12] = "Double";
-                this.iIndexSC[0x12] = 0x12;
-                this.sTypeSC[0x13] = "Double";
-                this.iIndexSC[0x13] = 0x13;
+                this.sTypeSC[16] = "Double";
+                this.iIndexSC[16] = 16;
+                this.sTypeSC[17] = "Double";
+                this.iIndexSC[17] = 17;
+                this.sTypeSC[18] = "Double";
+                this.iIndexSC[18] = 18;
+                this.sTypeSC[19] = "Double";
+                this.iIndexSC[19] = 19;
                 this.sTypeSC[20] = "Double";
                 this.iIndexSC[20] = 20;
-                this.sTypeSC[0x15] = "Double";
-                this.iIndexSC[0x15] = 0x15;
-                this.sTypeSC[0x16] = "Double";
-                this.iIndexSC[0x16] = 0x16;
-                this.sTypeSC[0x17] = "Double";
-                this.iIndexSC[0x17] = 0x17;
-                this.sTypeSC[0x18] = "Int";
-                this.iIndexSC[0x18] = 0x18;
+                this.sTypeSC[21] = "Double";
+                this.iIndexSC[21] = 21;
+                this.sTypeSC[22] = "Double";
+                this.iIndexSC[22] = 22;
+                this.sTypeSC[23] = "Double";
+                this.iIndexSC[23] = 23;
+                this.sTypeSC[24] = "Int";
+                this.iIndexSC[24] = 24;
                 // Slot 25 is the only Char in this layout.
-                this.sTypeSC[0x19] = "Char";
-                this.iIndexSC[0x19] = 0x19;
-                this.sTypeSC[0x1a] = "Float";
-                this.iIndexSC[0x1a] = 0x1a;
-                this.sTypeSC[0x1b] = "Float";
-                this.iIndexSC[0x1b] = 0x1b;
-                this.sTypeSC[0x1c] = "Float";
-                this.iIndexSC[0x1c] = 0x1c;
-                this.sTypeSC[0x1d] = "Float";
-                this.iIndexSC[0x1d] = 0x1d;
+                this.sTypeSC[25] = "Char";
+                this.iIndexSC[25] = 25;
+                this.sTypeSC[26] = "Float";
+                this.iIndexSC[26] = 26;
+                this.sTypeSC[27] = "Float";
+                this.iIndexSC[27] = 27;
+                this.sTypeSC[28] = "Float";
+                this.iIndexSC[28] = 28;
+                this.sTypeSC[29] = "Float";
+                this.iIndexSC[29] = 29;
                 this.sTypeSC[30] = "Int";
                 this.iIndexSC[30] = 30;
-                this.sTypeSC[0x1f] = "Int";
-                this.iIndexSC[0x1f] = 0x1f;
+                this.sTypeSC[31] = "Int";
+                this.iIndexSC[31] = 31;
             }
         }
 
@@ -1063,14 +1063,14 @@ namespace LibraryP2
                 this.iIndSc = 5;
                 this.Index = -1;
                 this.iIndex = 10;
-                // 0x29 = 41, repeated as slot 0.
-                this.iTag = 0x29;
+                // Repeated as slot 0.
+                this.iTag = 41;
                 this.sLines = new string[this.iIndex];
                 this.sHeader = "ROTATE";
                 this.sFooter = "ROTATE_END";
                 this.iGlobFeatElm = -1;
                 this.sTypeSC[0] = "Int";
-                this.iIndexSC[0] = 0x29;
+                this.iIndexSC[0] = 41;
                 this.sTypeSC[1] = "Double";
                 this.iIndexSC[1] = 1;
                 this.sTypeSC[2] = "Double";
