@@ -41,7 +41,7 @@ namespace LibraryP2
             bool bRet = false;
             // Entries are matched against the upper-cased file name, so the extension check
             // ignores case.
-            string[] sTools = { ".CLF", ".PJO", ".PJE", ".PJE.TXT", "" };
+            string[] sExtensions = { ".CLF", ".PJO", ".PJE", ".PJE.TXT", "" };
             ClassPPARMS.pcode_TMATRIX workM_TMATRIX = new ClassPPARMS.pcode_TMATRIX();
 
             // The work matrix starts from preset values so the reader fills a known state rather
@@ -49,11 +49,11 @@ namespace LibraryP2
             workM_TMATRIX.PreSet();
             // A name ending in ".PJE.TXT" goes to the CLF (text) reader, not the binary one. The
             // file name must not be null.
-            if (sFileP2.ToUpper().EndsWith(sTools[0]) || sFileP2.ToUpper().EndsWith(sTools[3]))
+            if (sFileP2.ToUpper().EndsWith(sExtensions[0]) || sFileP2.ToUpper().EndsWith(sExtensions[3]))
             {
                 bRet = ReadCLF2CL.OpenP2clfFile4Tools(bDebug, iToolColor, sFileP2, sTempFolder, globTools, globFeatNo, ref workM_TMATRIX, ref bUnits, ref sMsg, ref sMachineMode);
             }
-            else if (sFileP2.ToUpper().EndsWith(sTools[1]) || sFileP2.ToUpper().EndsWith(sTools[2]))
+            else if (sFileP2.ToUpper().EndsWith(sExtensions[1]) || sFileP2.ToUpper().EndsWith(sExtensions[2]))
             {
                 // PJO/PJE files are read as binary pcode. Any other extension leaves bRet false
                 // and no reader runs.

@@ -19,16 +19,16 @@ namespace LibraryP2
             bool bM_TMATRIX = false;
             MainPCODE.PreSetAllVar();
             bool bContinue = false;
-            bool bUsingKmotionMachine = true;
+            bool bHeadFile = true;
             String LINE = "";
-            String A1 = "";
+            String sControl = "";
             String[] Tok = new String[20];
-            bool bL = false, bATOCS = false;
-            float Savefn101float1 = 0.0F;
-            float Savefn101float2 = 0.0F;
-            float Savefn101float3 = 0.0F;
-            float MACHINE_MACROmul = 1.0F;
-            int MACHINE_MCALLError = 0;
+            bool bFlag = false, bFlag5x = false;
+            float fLenTool = 0.0F;
+            float Iv = 0.0F;
+            float Jv = 0.0F;
+            float Kv = 1.0F;
+            int idToolColor = 0;
             String FileNameSh = Utils.DivideStr(FileName, false, false, true, Path.DirectorySeparatorChar);
             String fileNameClOut = sTempFolder + @"\" + FileNameSh + @".clf";
             MACHINE_TMATRIX.PreSet();
@@ -54,26 +54,26 @@ namespace LibraryP2
                         }
                         while ((LINE = sr.ReadLine()) != null)
                         {
-                            // Rep and CurrentLineNo are reset on every line, so a line without
+                            // iPcode and iNumOfVars are reset on every line, so a line without
                             // BEGIN_FEATURE is neither dispatched nor able to trigger the matrix
                             // copy below.
-                            int Rep = -1, CurrentLineNo = -1;
+                            int iPcode = -1, iNumOfVars = -1;
                             if (LINE.IndexOf(@"BEGIN_FEATURE") > -1)
                             {
-                                A1 = "";
+                                sControl = "";
                                 Tok = new String[20];
-                                CurrentLineNo = ClassUtils.readVAR(LINE, out Tok, out A1);
+                                iNumOfVars = ClassUtils.readVAR(LINE, out Tok, out sControl);
                             }
-                            if (CurrentLineNo > -1)
+                            if (iNumOfVars > -1)
                             {
                                 // A non-numeric record number throws here. The catch below reports
                                 // it together with the offending line.
-                                Rep = Int32.Parse(A1);
-                                bL = MainPCODE.readFUN_from_SC(true, globTools, globFeatNo, ref MACHINE_TMATRIX, sr, iToolColor, fileNameClOut, sTempFolder, Rep, LINE, Tok, -1, ref bUnits, ref sMachineMode, ref bUsingKmotionMachine, ref bATOCS, ref Savefn101float1, ref Savefn101float2, ref Savefn101float3, ref MACHINE_MACROmul, ref MACHINE_MCALLError);
+                                iPcode = Int32.Parse(sControl);
+                                bFlag = MainPCODE.readFUN_from_SC(true, globTools, globFeatNo, ref MACHINE_TMATRIX, sr, iToolColor, fileNameClOut, sTempFolder, iPcode, LINE, Tok, -1, ref bUnits, ref sMachineMode, ref bHeadFile, ref bFlag5x, ref fLenTool, ref Iv, ref Jv, ref Kv, ref idToolColor);
                             }
                             // Only the first 150 record fixes M_TMATRIX. Later 150 records may
                             // still update MACHINE_TMATRIX, but they no longer reach the caller.
-                            if (150 == Rep && !bM_TMATRIX)
+                            if (150 == iPcode && !bM_TMATRIX)
                             { // Local Subroutine in MCALL PPARM
                                 bM_TMATRIX = true;
                                 M_TMATRIX = MACHINE_TMATRIX;
@@ -120,9 +120,9 @@ namespace LibraryP2
             ClassPPARMS.pcode_TMATRIX MACHINE_TMATRIX = new ClassPPARMS.pcode_TMATRIX();
             bool bM_TMATRIX = false;
             bool Ret = false;
-            bool bXX222 = false;
+            bool bReturn = false;
             bool bContinue = false;
-            bool bUsingKmotionMachine = true;
+            bool bHeadFile = true;
             bool bOpen = false;
             String sLine = "";
             String[] TOK = new String[2000];
@@ -130,15 +130,15 @@ namespace LibraryP2
             // copy goes to fileNameClOut1 in the temp folder.
             String fileNameClOut = FileName + @".clf";
 
-            int FC = -1, Cur_C = -1, TMILL = -1;
+            int FC = -1, IndexOut = -1, iPcode = -1;
             int iLineNo = -1;
 
-            float Savefn101float1 = 0.0F;
-            float Savefn101float2 = 0.0F;
-            float Savefn101float3 = 0.0F;
-            float MACHINE_MACROmul = 1.0F;
-            bool bATOCS = false;
-            int MACHINE_MCALLError = 0;
+            float fLenTool = 0.0F;
+            float Iv = 0.0F;
+            float Jv = 0.0F;
+            float Kv = 1.0F;
+            bool bFlag5x = false;
+            int idToolColor = 0;
 
             MACHINE_TMATRIX.PreSet();
             TOK[0] = Utils.DivideStr(FileName, false, false, true, Path.DirectorySeparatorChar);
@@ -170,17 +170,17 @@ namespace LibraryP2
                     while (Ret)
                     {
                         FC = 0;
-                        Cur_C = 0;
-                        TMILL = 0;
+                        IndexOut = 0;
+                        iPcode = 0;
                         // A fresh array for every record keeps tokens from a longer earlier record
                         // from leaking into a shorter one.
                         TOK = new String[50];
-                        Ret = ClassMainP2.getFunFromSC(bDebug, ref Cur_C, ref TMILL, ref TOK);
+                        Ret = ClassMainP2.getFunFromSC(bDebug, ref IndexOut, ref iPcode, ref TOK);
 
                         if (Ret)
                         {
                             iLineNo++;
-                            FC = TMILL;
+                            FC = iPcode;
                             sLine = TOK[0];
                             if (iLineNo == 0)
                             {
@@ -199,7 +199,7 @@ namespace LibraryP2
 
                             // The stream argument is null because the tokens are already split by
                             // getFunFromSC.
-                            bXX222 = MainPCODE.readFUN_from_SC(false, globTools, globFeatNo, ref MACHINE_TMATRIX, null, iToolColor, fileNameClOut, sTempFolder, FC, sLine, TOK, Cur_C, ref bUnits, ref sMachineMode, ref bUsingKmotionMachine, ref bATOCS, ref Savefn101float1, ref Savefn101float2, ref Savefn101float3, ref MACHINE_MACROmul, ref MACHINE_MCALLError);
+                            bReturn = MainPCODE.readFUN_from_SC(false, globTools, globFeatNo, ref MACHINE_TMATRIX, null, iToolColor, fileNameClOut, sTempFolder, FC, sLine, TOK, IndexOut, ref bUnits, ref sMachineMode, ref bHeadFile, ref bFlag5x, ref fLenTool, ref Iv, ref Jv, ref Kv, ref idToolColor);
 
                             if (150 == FC && !bM_TMATRIX)
                             { // Local Subroutine in MCALL PPARM
@@ -208,17 +208,17 @@ namespace LibraryP2
                             }
                             // The first 222 record only arms the stop. The loop ends at the second
                             // 222 record, or earlier when getFunFromSC returns false.
-                            if (TMILL == 222 && !bContinue)
+                            if (iPcode == 222 && !bContinue)
                             { // shutDown postprocessor
                                 bContinue = true;
                             }
-                            else if (TMILL == 222 && bContinue)
+                            else if (iPcode == 222 && bContinue)
                             { // shutDown postprocessor
                                 Ret = false;
                             }
                             if (bDebug)
                             {
-                                Handle_TempCLFile.SaveDebugFile(swOutTmp, Cur_C, TOK);
+                                Handle_TempCLFile.SaveDebugFile(swOutTmp, IndexOut, TOK);
                             }
                         }
                     }
@@ -239,7 +239,7 @@ namespace LibraryP2
                 sMsg = "Total Tools at this CL-FILE = " + globTools.Index.ToString();
                 // The return value is replaced by the tool check, so the result of the last
                 // readFUN_from_SC call only matters when no tool was found.
-                bXX222 = true;
+                bReturn = true;
             }
             if (MainPCODE.bShiftError && MainPCODE.bMultiAxis)
             {
@@ -247,13 +247,13 @@ namespace LibraryP2
                 MainPCODE.bShiftError = false;
                 MainPCODE.bMultiAxis = false;
                 MainPCODE.bShift = false;
-                bXX222 = false;
+                bReturn = false;
             }
             // TOK holds the last array that was passed to getFunFromSC, including after a failed
             // final read.
             PreSet.sendProgressMsg(FC, "Done", TOK[0]);
 
-            return bXX222;
+            return bReturn;
         }
     }
 }
