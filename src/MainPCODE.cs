@@ -368,7 +368,7 @@ namespace LibraryP2
 
             // After a TMATRIX record, the caller's M_TMATRIX becomes the shared P2_TMATRIX buffer
             // itself, not a copy. Later TMATRIX reads therefore change what the caller holds.
-            if (150 == Index) { M_TMATRIX = P2_TMATRIX; }
+            if ((int)ClassPPARMS.pNumber.TMATRIX == Index) { M_TMATRIX = P2_TMATRIX; }
 
             return bFlag;
         }
@@ -538,464 +538,464 @@ namespace LibraryP2
 
             switch (_Index)
             {
-                case 1:
+                case (int)ClassPPARMS.pNumber.MOVE:
                     switch (iOpt) { case 1: bFlag = r__MOVE(bMinus, sr, sLine, FileIn, ref Iv, ref Jv, ref Kv); break; case 2: bFlag = s__MOVE(bMinus); break; }
                     break;
 
-                case 94:
+                case (int)ClassPPARMS.pNumber.MOVE_4X:
                     switch (iOpt) { case 1: bFlag = r__MOVE_4X(bMinus, sr, sLine, FileIn, ref Iv, ref Jv, ref Kv); break; case 2: bFlag = s__MOVE_4X(bMinus); break; }
                     break;
 
-                case 117:
+                case (int)ClassPPARMS.pNumber.MOVE_WC:
                     switch (iOpt) { case 1: bFlag = r__MOVE_WC(bMinus, sr, sLine, FileIn, ref Iv, ref Jv, ref Kv); break; case 2: bFlag = s__MOVE_WC(bMinus); break; }
                     break;
 
-                case 103:
-                case 105:
-                case 108:
+                case (int)ClassPPARMS.pNumber.MOVE_4XDIR:
+                case (int)ClassPPARMS.pNumber.MOVE_4XPOLAR:
+                case (int)ClassPPARMS.pNumber.MOVE_4XCARTESIAN:
                     switch (iOpt) { case 1: bFlag = r__MOVE_4XPCS(bMinus, sr, sLine, FileIn, ref Iv, ref Jv, ref Kv); break; case 2: bFlag = s__MOVE_4XPCS(bMinus); break; }
                     break;
 
-                case 206:
+                case (int)ClassPPARMS.pNumber.START_CARTESIAN:
                     switch (iOpt) { case 1: bFlag = r__START_CARTESIAN(bMinus, FileIn); break; case 2: bFlag = s__START_CARTESIAN(bMinus); break; }
                     break;
 
-                case 208:
+                case (int)ClassPPARMS.pNumber.END_CARTESIAN:
                     switch (iOpt) { case 1: bFlag = r__END_CARTESIAN(bMinus, FileIn); break; case 2: bFlag = s__END_CARTESIAN(bMinus); break; }
                     break;
 
-                case 207:
+                case (int)ClassPPARMS.pNumber.START_POLAR:
                     switch (iOpt) { case 1: bFlag = r__START_POLAR(bMinus, FileIn); break; case 2: bFlag = s__START_POLAR(bMinus); break; }
                     break;
 
-                case 209:
+                case (int)ClassPPARMS.pNumber.END_POLAR:
                     switch (iOpt) { case 1: bFlag = r__END_POLAR(bMinus, FileIn); break; case 2: bFlag = s__END_POLAR(bMinus); break; }
                     break;
 
-                case 162:
+                case (int)ClassPPARMS.pNumber.MOVE_5X:
                     switch (iOpt) { case 1: bFlag = r__MOVE_5X(bMinus, sr, sLine, FileIn, ref bFlag5x); break; case 2: bFlag = s__MOVE_5X(bMinus); break; }
                     break;
 
-                case 2:
+                case (int)ClassPPARMS.pNumber.LINE:
                     switch (iOpt) { case 1: bFlag = r__LINE(bMinus, sr, sLine, FileIn, bUnits, ref Iv, ref Jv, ref Kv); break; case 2: bFlag = s__LINE(bMinus); break; }
                     break;
 
-                case 44:
+                case (int)ClassPPARMS.pNumber.LINE_ON:
                     switch (iOpt) { case 1: bFlag = r__LINE_ON(bMinus, sr, sLine, FileIn, bUnits, ref Iv, ref Jv, ref Kv); break; case 2: bFlag = s__LINE_ON(bMinus); break; }
                     break;
 
-                case 93:
+                case (int)ClassPPARMS.pNumber.LINE_4X:
                     switch (iOpt) { case 1: bFlag = r__LINE_4X(bMinus, sr, sLine, FileIn, bUnits, ref Iv, ref Jv, ref Kv); break; case 2: bFlag = s__LINE_4X(bMinus); break; }
                     break;
 
-                case 118:
+                case (int)ClassPPARMS.pNumber.LINE_WC:
                     switch (iOpt) { case 1: bFlag = r__LINE_WC(bMinus, FileIn); break; case 2: bFlag = s__LINE_WC(bMinus); break; }
                     break;
 
-                case 161:
+                case (int)ClassPPARMS.pNumber.LINE_5X:
                     switch (iOpt) { case 1: bFlag = r__LINE_5X(bMinus, sr, sLine, FileIn, bUnits, ref bFlag5x, ref Iv, ref Jv, ref Kv); break; case 2: bFlag = s__LINE_5X(bMinus); break; }
                     break;
 
-                case 104:
-                case 106:
-                case 109:
+                case (int)ClassPPARMS.pNumber.LINE_4XDIR:
+                case (int)ClassPPARMS.pNumber.LINE_4XPOLAR:
+                case (int)ClassPPARMS.pNumber.LINE_4XCARTESIAN:
                     switch (iOpt) { case 1: bFlag = r__LINE_4XPCS(bMinus, sr, sLine, FileIn, bUnits, ref Iv, ref Jv, ref Kv); break; case 2: bFlag = s__LINE_4XPCS(bMinus); break; }
                     break;
 
-                case 3:
+                case (int)ClassPPARMS.pNumber.SET_ABS:
                     switch (iOpt) { case 1: bFlag = r__SET_ABS(bMinus, FileIn); break; case 2: bFlag = s__SET_ABS(bMinus); break; }
                     break;
 
-                case 4:
+                case (int)ClassPPARMS.pNumber.SET_REL:
                     switch (iOpt) { case 1: bFlag = r__SET_REL(bMinus, FileIn); break; case 2: bFlag = s__SET_REL(bMinus); break; }
                     break;
 
-                case 87:
+                case (int)ClassPPARMS.pNumber.ARC:
                     switch (iOpt) { case 1: bFlag = r__ARC(bMinus, sr, sLine, FileIn, bUnits, ref Iv, ref Jv, ref Kv); break; case 2: bFlag = s__ARC(bMinus); break; }
                     break;
 
-                case 107:
-                case 110:
+                case (int)ClassPPARMS.pNumber.ARC_4XPOLAR:
+                case (int)ClassPPARMS.pNumber.ARC_4XCARTESIAN:
                     switch (iOpt) { case 1: bFlag = r__ARC_4XPC(bMinus, sr, sLine, FileIn, bUnits, ref Iv, ref Jv, ref Kv); break; case 2: bFlag = s__ARC_4XPC(bMinus); break; }
                     break;
 
-                case 119:
+                case (int)ClassPPARMS.pNumber.ARC_WC:
                     switch (iOpt) { case 1: bFlag = r__ARC_WC(bMinus, sr, sLine, FileIn, bUnits, ref Iv, ref Jv, ref Kv); break; case 2: bFlag = s__ARC_WC(bMinus); break; }
                     break;
 
                 // 107110 is a combined key for the 4-axis arc. In update mode it always passes
                 // false, so the record is resized but never overwritten from the feature element.
-                case 107110:
+                case (int)ClassPPARMS.pNumber.ARC_4XPC:
                     switch (iOpt) { case 1: bFlag = r__ARC_4XPC(bMinus, sr, sLine, FileIn, bUnits, ref Iv, ref Jv, ref Kv); break; case 2: bFlag = s__ARC_4XPC(false); break; }
                     break;
 
-                case 211:
+                case (int)ClassPPARMS.pNumber.ARC_YZ:
                     switch (iOpt) { case 1: bFlag = r__ARC_YZ(bMinus, FileIn); break; case 2: bFlag = s__ARC_YZ(bMinus); break; }
                     break;
 
-                case 210:
+                case (int)ClassPPARMS.pNumber.ARC_ZX:
                     switch (iOpt) { case 1: bFlag = r__ARC_ZX(bMinus, FileIn); break; case 2: bFlag = s__ARC_ZX(bMinus); break; }
                     break;
 
-                case 61:
+                case (int)ClassPPARMS.pNumber.DRILL:
                     switch (iOpt) { case 1: bFlag = r__DRILL(bMinus, sr, sLine, FileIn, bUnits, ref Iv, ref Jv, ref Kv); break; case 2: bFlag = s__DRILL(bMinus); break; }
                     break;
 
-                case 62:
+                case (int)ClassPPARMS.pNumber.DRILL_PNT:
                     switch (iOpt) { case 1: bFlag = r__DRILL_PNT(bMinus, sr, sLine, FileIn, ref Iv, ref Jv, ref Kv); break; case 2: bFlag = s__DRILL_PNT(bMinus); break; }
                     break;
 
-                case 97:
+                case (int)ClassPPARMS.pNumber.DRILL_4XPNT:
                     switch (iOpt) { case 1: bFlag = r__DRILL_4XPNT(bMinus, sr, sLine, FileIn, ref Iv, ref Jv, ref Kv); break; case 2: bFlag = s__DRILL_4XPNT(bMinus); break; }
                     break;
 
-                case 18:
+                case (int)ClassPPARMS.pNumber.END_DRILL:
                     switch (iOpt) { case 1: bFlag = r__END_DRILL(bMinus, sr, sLine, FileIn, ref globFeatNo_L); break; case 2: bFlag = s__END_DRILL(bMinus); break; }
                     break;
 
-                case 114:
-                case 115:
-                case 205:
+                case (int)ClassPPARMS.pNumber.DRILL_4XPOLAR:
+                case (int)ClassPPARMS.pNumber.DRILL_4XCARTESIAN:
+                case (int)ClassPPARMS.pNumber.DRILL_CIRCLE:
                     switch (iOpt) { case 1: bFlag = r__DRILL_4XPC(bMinus, sr, sLine, FileIn, ref Iv, ref Jv, ref Kv); break; case 2: bFlag = s__DRILL_4XPC(bMinus); break; }
                     break;
 
-                case 156:
+                case (int)ClassPPARMS.pNumber.PROCEDURE_START:
                     switch (iOpt) { case 1: bFlag = r__PROCEDURE_START(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__PROCEDURE_START(bMinus); break; }
                     break;
 
-                case 141:
+                case (int)ClassPPARMS.pNumber.PROCEDURE_CALL_PRMS:
                     switch (iOpt) { case 1: bFlag = r__PROCEDURE_CALL_PRMS(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__PROCEDURE_CALL_PRMS(bMinus); break; }
                     break;
 
-                case 26:
+                case (int)ClassPPARMS.pNumber.PROCEDURE_CALL:
                     switch (iOpt) { case 1: bFlag = r__PROCEDURE_CALL(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__PROCEDURE_CALL(bMinus); break; }
                     break;
 
-                case 28:
+                case (int)ClassPPARMS.pNumber.PROCEDURE_END:
                     switch (iOpt) { case 1: bFlag = r__PROCEDURE_END(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__PROCEDURE_END(bMinus); break; }
                     break;
 
-                case 155:
+                case (int)ClassPPARMS.pNumber.PROCEDURE_CALL_POSITION:
                     switch (iOpt) { case 1: bFlag = r__PROCEDURE_CALL_POSITION(bMinus, FileIn); break; case 2: bFlag = s__PROCEDURE_CALL_POSITION(bMinus); break; }
                     break;
 
-                case 102:
+                case (int)ClassPPARMS.pNumber.INIT_CPOS:
                     switch (iOpt) { case 1: bFlag = r__INIT_CPOS(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__INIT_CPOS(bMinus); break; }
                     break;
 
-                case 86:
+                case (int)ClassPPARMS.pNumber.HOME_NUMBER:
                     switch (iOpt) { case 1: bFlag = r__HOME_NUMBER(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__HOME_NUMBER(bMinus); break; }
                     break;
 
-                case 152:
+                case (int)ClassPPARMS.pNumber.HOME_DATA:
                     switch (iOpt) { case 1: bFlag = r__HOME_DATA(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__HOME_DATA(bMinus); break; }
                     break;
 
-                case 100:
+                case (int)ClassPPARMS.pNumber.START_OF_JOB:
                     switch (iOpt) { case 1: bFlag = r__START_OF_JOB(bMinus, sr, sLine, FileIn, bUnits, ref bDef); break; case 2: bFlag = s__START_OF_JOB(bMinus); break; }
                     break;
 
-                case 50:
+                case (int)ClassPPARMS.pNumber.START_OF_FILE:
                     switch (iOpt) { case 1: bFlag = r__START_OF_FILE(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__START_OF_FILE(bMinus); break; }
                     break;
 
-                case 41:
+                case (int)ClassPPARMS.pNumber.ROTATE:
                     switch (iOpt) { case 1: bFlag = r__ROTATE(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__ROTATE(bMinus); break; }
                     break;
 
-                case 78:
+                case (int)ClassPPARMS.pNumber.CHNG_TOOL:
                     switch (iOpt) { case 1: bFlag = r__CHNG_TOOL(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__CHNG_TOOL(bMinus); break; }
                     break;
 
-                case 99:
+                case (int)ClassPPARMS.pNumber.CHNG_TOOL_CNEXT:
                     switch (iOpt) { case 1: bFlag = r__CHNG_TOOL_CNEXT(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__CHNG_TOOL_CNEXT(bMinus); break; }
                     break;
 
-                case 116:
+                case (int)ClassPPARMS.pNumber.CPOS_DELTA:
                     switch (iOpt) { case 1: bFlag = r__CPOS_DELTA(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__CPOS_DELTA(bMinus); break; }
                     break;
 
-                case 33:
+                case (int)ClassPPARMS.pNumber.DELAY:
                     switch (iOpt) { case 1: bFlag = r__DELAY(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__DELAY(bMinus); break; }
                     break;
 
-                case 30:
+                case (int)ClassPPARMS.pNumber.ENDLOOP:
                     switch (iOpt) { case 1: bFlag = r__ENDLOOP(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__ENDLOOP(bMinus); break; }
                     break;
 
-                case 55:
+                case (int)ClassPPARMS.pNumber.FOURTH_AXIS:
                     switch (iOpt) { case 1: bFlag = r__FOURTH_AXIS(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__FOURTH_AXIS(bMinus); break; }
                     break;
 
-                case 10:
+                case (int)ClassPPARMS.pNumber.P_HOME:
                     switch (iOpt) { case 1: bFlag = r__P_HOME(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__P_HOME(bMinus); break; }
                     break;
 
-                case 88:
+                case (int)ClassPPARMS.pNumber.KEY_INFO:
                     switch (iOpt) { case 1: bFlag = r__KEY_INFO(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__KEY_INFO(bMinus); break; }
                     break;
 
-                case 144:
+                case (int)ClassPPARMS.pNumber.LOOP_MATRIX_INFO:
                     switch (iOpt) { case 1: bFlag = r__LOOP_MATRIX_INFO(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__LOOP_MATRIX_INFO(bMinus); break; }
                     break;
 
-                case 29:
+                case (int)ClassPPARMS.pNumber.LOOP:
                     switch (iOpt) { case 1: bFlag = r__LOOP(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__LOOP(bMinus); break; }
                     break;
 
-                case 40:
+                case (int)ClassPPARMS.pNumber.MIRROR:
                     switch (iOpt) { case 1: bFlag = r__MIRROR(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__MIRROR(bMinus); break; }
                     break;
 
-                case 145:
+                case (int)ClassPPARMS.pNumber.NORMAL:
                     switch (iOpt) { case 1: bFlag = r__NORMAL(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__NORMAL(bMinus); break; }
                     break;
 
-                case 159:
+                case (int)ClassPPARMS.pNumber.SURFACE_POINT:
                     switch (iOpt) { case 1: bFlag = r__SURFACE_POINT(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__SURFACE_POINT(bMinus); break; }
                     break;
 
-                case 160:
+                case (int)ClassPPARMS.pNumber.SURFACE_NORMAL:
                     switch (iOpt) { case 1: bFlag = r__SURFACE_NORMAL(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__SURFACE_NORMAL(bMinus); break; }
                     break;
 
-                case 51:
+                case (int)ClassPPARMS.pNumber.END_PROGRAM:
                     switch (iOpt) { case 1: bFlag = r__END_PROGRAM(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__END_PROGRAM(bMinus); break; }
                     break;
 
-                case 13:
+                case (int)ClassPPARMS.pNumber.OFFSET:
                     switch (iOpt) { case 1: bFlag = r__OFFSET(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__OFFSET(bMinus); break; }
                     break;
 
-                case 149:
+                case (int)ClassPPARMS.pNumber.PCODE_VERSION:
                     switch (iOpt) { case 1: bFlag = r__PCODE_VERSION(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__PCODE_VERSION(bMinus); break; }
                     break;
 
-                case 43:
+                case (int)ClassPPARMS.pNumber.MAC_PLANE:
                     switch (iOpt) { case 1: bFlag = r__PLANE(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__PLANE(bMinus); break; }
                     break;
 
-                case 140:
+                case (int)ClassPPARMS.pNumber.PSIM_COLOR:
                     switch (iOpt) { case 1: bFlag = r__PSIM_COLOR(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__PSIM_COLOR(bMinus); break; }
                     break;
 
-                case 98:
+                case (int)ClassPPARMS.pNumber.ROTARY_INFO:
                     switch (iOpt) { case 1: bFlag = r__ROTARY_INFO(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__ROTARY_INFO(bMinus); break; }
                     break;
 
-                case 31:
+                case (int)ClassPPARMS.pNumber.START_TOOL:
                     switch (iOpt) { case 1: bFlag = r__START_TOOL(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__START_TOOL(bMinus); break; }
                     break;
 
-                case 146:
-                case 147:
+                case (int)ClassPPARMS.pNumber.INCLUDE_FILE:
+                case (int)ClassPPARMS.pNumber.STRING:
                     switch (iOpt) { case 1: bFlag = r__STRING(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__STRING(bMinus); break; }
                     break;
 
-                case 143:
+                case (int)ClassPPARMS.pNumber.TOOL_PATH_INFO:
                     switch (iOpt) { case 1: bFlag = r__TOOL_PATH_INFO(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__TOOL_PATH_INFO(bMinus); break; }
                     break;
 
-                case 75:
+                case (int)ClassPPARMS.pNumber.TURN_GROOVE:
                     switch (iOpt) { case 1: bFlag = r__TURN_GROOVE(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__TURN_GROOVE(bMinus); break; }
                     break;
 
-                case 76:
+                case (int)ClassPPARMS.pNumber.TURN_OPT_PARMS:
                     switch (iOpt) { case 1: bFlag = r__TURN_OPT_PARMS(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__TURN_OPT_PARMS(bMinus); break; }
                     break;
 
-                case 70:
+                case (int)ClassPPARMS.pNumber.TURN_PROC:
                     switch (iOpt) { case 1: bFlag = r__TURN_PROC(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__TURN_PROC(bMinus); break; }
                     break;
 
-                case 126:
+                case (int)ClassPPARMS.pNumber.WC_ABS_REL:
                     switch (iOpt) { case 1: bFlag = r__WC_ABS_REL(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__WC_ABS_REL(bMinus); break; }
                     break;
 
-                case 125:
+                case (int)ClassPPARMS.pNumber.WC_CHNG_TOOL:
                     switch (iOpt) { case 1: bFlag = r__WC_CHNG_TOOL(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__WC_CHNG_TOOL(bMinus); break; }
                     break;
 
-                case 128:
+                case (int)ClassPPARMS.pNumber.WC_G49_ARC:
                     switch (iOpt) { case 1: bFlag = r__WC_G49_ARC(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__WC_G49_ARC(bMinus); break; }
                     break;
 
-                case 132:
+                case (int)ClassPPARMS.pNumber.WC_G50:
                     switch (iOpt) { case 1: bFlag = r__WC_G50(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__WC_G50(bMinus); break; }
                     break;
 
-                case 133:
+                case (int)ClassPPARMS.pNumber.WC_G51:
                     switch (iOpt) { case 1: bFlag = r__WC_G51(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__WC_G51(bMinus); break; }
                     break;
 
-                case 124:
+                case (int)ClassPPARMS.pNumber.WC_INFO:
                     switch (iOpt) { case 1: bFlag = r__WC_INFO(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__WC_INFO(bMinus); break; }
                     break;
 
-                case 120:
+                case (int)ClassPPARMS.pNumber.WC_INSERT_WIRE:
                     switch (iOpt) { case 1: bFlag = r__WC_INSERT_WIRE(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__WC_INSERT_WIRE(bMinus); break; }
                     break;
 
-                case 129:
+                case (int)ClassPPARMS.pNumber.WC_T:
                     switch (iOpt) { case 1: bFlag = r__WC_T(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__WC_T(bMinus); break; }
                     break;
 
-                case 131:
+                case (int)ClassPPARMS.pNumber.WC_POS_PNT:
                     switch (iOpt) { case 1: bFlag = r__WC_POS_PNT(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__WC_POS_PNT(bMinus); break; }
                     break;
 
-                case 130:
+                case (int)ClassPPARMS.pNumber.WC_POS:
                     switch (iOpt) { case 1: bFlag = r__WC_POS(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__WC_POS(bMinus); break; }
                     break;
 
-                case 127:
+                case (int)ClassPPARMS.pNumber.WC_PROGRAM_PLANE:
                     switch (iOpt) { case 1: bFlag = r__WC_PROGRAM_PLANE(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__WC_PROGRAM_PLANE(bMinus); break; }
                     break;
 
                 ///////////////////////////////////////////////////////////
-                case 203:
+                case (int)ClassPPARMS.pNumber.OFFSET_CHANGE:
                     switch (iOpt) { case 1: bFlag = r__OFFSET_CHANGE(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__OFFSET_CHANGE(bMinus); break; }
                     break;
 
-                case 223:
+                case (int)ClassPPARMS.pNumber.OFFSET_HEIGHT:
                     switch (iOpt) { case 1: bFlag = r__OFFSET_HEIGHT(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__OFFSET_HEIGHT(bMinus); break; }
                     break;
 
-                case 204:
+                case (int)ClassPPARMS.pNumber.FIXTURE_CHANGE:
                     switch (iOpt) { case 1: bFlag = r__FIXTURE_CHANGE(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__FIXTURE_CHANGE(bMinus); break; }
                     break;
 
-                case 9003:
+                case (int)ClassPPARMS.pNumber.START_BACK_SPINDLE:
                     switch (iOpt) { case 1: bFlag = r__START_BACK_SPINDLE(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__START_BACK_SPINDLE(bMinus); break; }
                     break;
 
-                case 9004:
+                case (int)ClassPPARMS.pNumber.END_BACK_SPINDLE:
                     switch (iOpt) { case 1: bFlag = r__END_BACK_SPINDLE(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__END_BACK_SPINDLE(bMinus); break; }
                     break;
 
-                case 212:
+                case (int)ClassPPARMS.pNumber.JOB_PLANE:
                     switch (iOpt) { case 1: bFlag = r__JOB_PLANE(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__JOB_PLANE(bMinus); break; }
                     break;
 
-                case 220:
+                case (int)ClassPPARMS.pNumber.END_OF_JOB:
                     switch (iOpt) { case 1: bFlag = r__END_OF_JOB(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__END_OF_JOB(bMinus); break; }
                     break;
 
-                case 222:
+                case (int)ClassPPARMS.pNumber.END_OF_FILE:
                     switch (iOpt) { case 1: bFlag = r__END_OF_FILE(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__END_OF_FILE(bMinus); break; }
                     break;
 
-                case 221:
+                case (int)ClassPPARMS.pNumber.CALL_PRMS_INFO:
                     switch (iOpt) { case 1: bFlag = r__CALL_PRMS_INFO(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__CALL_PRMS_INFO(bMinus); break; }
                     break;
 
-                case 95:
-                case 96:
+                case (int)ClassPPARMS.pNumber.TURN_CHNG_TOOL:
+                case (int)ClassPPARMS.pNumber.JOB_TURN_TOOL:
                     switch (iOpt) { case 1: bFlag = r__TURN_CHNG_TOOL(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__TURN_CHNG_TOOL(bMinus); break; }
                     break;
 
-                case 74:
+                case (int)ClassPPARMS.pNumber.TURN_THREAD:
                     switch (iOpt) { case 1: bFlag = r__TURN_THREAD(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__TURN_THREAD(bMinus); break; }
                     break;
 
-                case 66:
+                case (int)ClassPPARMS.pNumber.TURN_TURNING:
                     switch (iOpt) { case 1: bFlag = r__TURN_TURNING(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__TURN_TURNING(bMinus); break; }
                     break;
 
-                case 73:
+                case (int)ClassPPARMS.pNumber.TURN_DRILL:
                     switch (iOpt) { case 1: bFlag = r__TURN_DRILL(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__TURN_DRILL(bMinus); break; }
                     break;
 
-                case 153:
+                case (int)ClassPPARMS.pNumber.JOB_NAME:
                     switch (iOpt) { case 1: bFlag = r__JOB_NAME(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__JOB_NAME(bMinus); break; }
                     break;
 
-                case 67:
-                case 92:
+                case (int)ClassPPARMS.pNumber.T_FEED_SPIN:
+                case (int)ClassPPARMS.pNumber.M_FEED_SPIN:
                     switch (iOpt) { case 1: bFlag = r__FEED_SPIN(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__FEED_SPIN(bMinus); break; }
                     break;
 
-                case 142:
+                case (int)ClassPPARMS.pNumber.TOOL_MILL:
                     switch (iOpt) { case 1: bFlag = r__TOOL_MILL(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__TOOL_MILL(bMinus); break; }
                     break;
 
-                case 45:
+                case (int)ClassPPARMS.pNumber.CALL_SEG:
                     switch (iOpt) { case 1: bFlag = r__CALL_SEG(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__CALL_SEG(bMinus); break; }
                     break;
 
-                case 225:
+                case (int)ClassPPARMS.pNumber.APPEND_FILE:
                     switch (iOpt) { case 1: bFlag = r__APPEND_FILE(bMinus, FileIn); break; case 2: bFlag = s__APPEND_FILE(bMinus); break; }
                     break;
 
-                case 150:
+                case (int)ClassPPARMS.pNumber.TMATRIX:
                     switch (iOpt) { case 1: bFlag = r__TMATRIX(bMinus, sr, sLine, FileIn, ref Iv, ref Jv, ref Kv); break; case 2: bFlag = s__TMATRIX(bMinus, M_TMATRIX); break; }
                     break;
 
-                case 12:
+                case (int)ClassPPARMS.pNumber.ENDSEG:
                     switch (iOpt) { case 1: bFlag = r__ENDSEG(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__ENDSEG(bMinus); break; }
                     break;
 
-                case 71:
+                case (int)ClassPPARMS.pNumber.TURN_ENDPROC:
                     switch (iOpt) { case 1: bFlag = r__TURN_ENDPROC(bMinus, FileIn); break; case 2: bFlag = s__TURN_ENDPROC(bMinus); break; }
                     break;
 
-                case 58:
+                case (int)ClassPPARMS.pNumber.START_PROGRAM:
                     switch (iOpt) { case 1: bFlag = r__START_PROGRAM(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__START_PROGRAM(bMinus); break; }
                     break;
 
-                case 72:
+                case (int)ClassPPARMS.pNumber.END_JOB_PROCS:
                     switch (iOpt) { case 1: bFlag = r__END_JOB_PROCS(bMinus, FileIn); break; case 2: bFlag = s__END_JOB_PROCS(bMinus); break; }
                     break;
 
-                case 121:
+                case (int)ClassPPARMS.pNumber.WC_CUT_WIRE:
                     switch (iOpt) { case 1: bFlag = r__WC_CUT_WIRE(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__WC_CUT_WIRE(bMinus); break; }
                     break;
 
-                case 122:
+                case (int)ClassPPARMS.pNumber.WC_CHNG_E_GROUP:
                     switch (iOpt) { case 1: bFlag = r__WC_CHNG_E_GROUP(bMinus, FileIn); break; case 2: bFlag = s__WC_CHNG_E_GROUP(bMinus); break; }
                     break;
 
-                case 123:
+                case (int)ClassPPARMS.pNumber.WC_CHNG_CONDITION:
                     switch (iOpt) { case 1: bFlag = r__WC_CHNG_CONDITION(bMinus, FileIn); break; case 2: bFlag = s__WC_CHNG_CONDITION(bMinus); break; }
                     break;
 
-                case 226:
+                case (int)ClassPPARMS.pNumber.WC_DEF_CONDITION:
                     switch (iOpt) { case 1: bFlag = r__WC_DEF_CONDITION(bMinus, FileIn); break; case 2: bFlag = s__WC_DEF_CONDITION(bMinus); break; }
                     break;
 
-                case 32:
+                case (int)ClassPPARMS.pNumber.STOP_TOOL:
                     switch (iOpt) { case 1: bFlag = r__STOP_TOOL(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__STOP_TOOL(bMinus); break; }
                     break;
 
-                case 77:
+                case (int)ClassPPARMS.pNumber.PART_OPTIONS:
                     switch (iOpt) { case 1: bFlag = r__PART_OPTIONS(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__PART_OPTIONS(bMinus); break; }
                     break;
 
-                case 216:
+                case (int)ClassPPARMS.pNumber.PROFILE_START:
                     switch (iOpt) { case 1: bFlag = r__PROFILE_START(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__PROFILE_START(bMinus); break; }
                     break;
 
-                case 217:
+                case (int)ClassPPARMS.pNumber.PROFILE_END:
                     switch (iOpt) { case 1: bFlag = r__PROFILE_END(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__PROFILE_END(bMinus); break; }
                     break;
 
-                case 218:
+                case (int)ClassPPARMS.pNumber.PROFILE_LINE:
                     switch (iOpt) { case 1: bFlag = r__PROFILE_LINE(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__PROFILE_LINE(bMinus); break; }
                     break;
 
-                case 219:
+                case (int)ClassPPARMS.pNumber.PROFILE_ARC:
                     switch (iOpt) { case 1: bFlag = r__PROFILE_ARC(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__PROFILE_ARC(bMinus); break; }
                     break;
 
-                case 25:
+                case (int)ClassPPARMS.pNumber.SPLIT:
                     switch (iOpt) { case 1: bFlag = r__SPLIT(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__SPLIT(bMinus); break; }
                     break;
 
-                case 79:
+                case (int)ClassPPARMS.pNumber.OPTIONS:
                     switch (iOpt) { case 1: bFlag = r__OPTIONS(bMinus, sr, sLine, FileIn); break; case 2: bFlag = s__OPTIONS(bMinus); break; }
                     break;
 
-                case 224:
+                case (int)ClassPPARMS.pNumber.PART_JOB_INFO:
                     switch (iOpt) { case 1: bFlag = r__PART_JOB_INFO(bMinus, FileIn); break; case 2: bFlag = s__PART_JOB_INFO(bMinus); break; }
                     break;
                 // Only an unknown type clears bDef. Known types leave it unchanged, except

@@ -73,7 +73,7 @@ namespace LibraryP2
                             }
                             // Only the first 150 record fixes M_TMATRIX. Later 150 records may
                             // still update MACHINE_TMATRIX, but they no longer reach the caller.
-                            if (150 == iPcode && !bM_TMATRIX)
+                            if ((int)ClassPPARMS.pNumber.TMATRIX == iPcode && !bM_TMATRIX)
                             { // Local Subroutine in MCALL PPARM
                                 bM_TMATRIX = true;
                                 M_TMATRIX = MACHINE_TMATRIX;
@@ -188,7 +188,7 @@ namespace LibraryP2
                                 // read successfully.
                                 ClassMainP2.swOutTmpCLF.WriteLine(fileNameClOut + @" FILE");
                             }
-                            if (FC == 100)
+                            if (FC == (int)ClassPPARMS.pNumber.START_OF_JOB)
                             {
                                 // Record 100 carries the job name in TOK[1], after its leading '1'
                                 // characters are stripped.
@@ -201,18 +201,18 @@ namespace LibraryP2
                             // getFunFromSC.
                             bReturn = MainPCODE.readFUN_from_SC(false, globTools, globFeatNo, ref MACHINE_TMATRIX, null, iToolColor, fileNameClOut, sTempFolder, FC, sLine, TOK, IndexOut, ref bUnits, ref sMachineMode, ref bHeadFile, ref bFlag5x, ref fLenTool, ref Iv, ref Jv, ref Kv, ref idToolColor);
 
-                            if (150 == FC && !bM_TMATRIX)
+                            if ((int)ClassPPARMS.pNumber.TMATRIX == FC && !bM_TMATRIX)
                             { // Local Subroutine in MCALL PPARM
                                 bM_TMATRIX = true;
                                 M_TMATRIX = MACHINE_TMATRIX;
                             }
                             // The first 222 record only arms the stop. The loop ends at the second
                             // 222 record, or earlier when getFunFromSC returns false.
-                            if (iPcode == 222 && !bContinue)
+                            if (iPcode == (int)ClassPPARMS.pNumber.END_OF_FILE && !bContinue)
                             { // shutDown postprocessor
                                 bContinue = true;
                             }
-                            else if (iPcode == 222 && bContinue)
+                            else if (iPcode == (int)ClassPPARMS.pNumber.END_OF_FILE && bContinue)
                             { // shutDown postprocessor
                                 Ret = false;
                             }
