@@ -386,9 +386,9 @@ namespace LibraryP2
             // from sControl only when a GOTO element forces a different move type.
             int Index2 = -1; //nur benoetigt falls opt 87-> GOTO_RAPID oder GOTO -> MOVE
             bool bFlag = false, bDef = true, bRetValue = true;
-            // Index22 and IndexOut keep the record's start and end line. The handlers may move
+            // IndexIn and IndexOut keep the record's start and end line. The handlers may move
             // both, and updatePCode2STR needs both.
-            int Index22 = Index, IndexOut = Index;
+            int IndexIn = Index, IndexOut = Index;
 
             System.IO.StreamReader sr = null;
             bool bUnits = true;
@@ -477,7 +477,7 @@ namespace LibraryP2
             iIndexOpt_L = iIndexOpt;
             // IndexIn_L starts at the record's first line and IndexOut_L at Index. An s__ handler
             // overwrites IndexOut_L with the record type's fixed line count.
-            IndexIn_L = Index22; IndexOut_L = Index;
+            IndexIn_L = IndexIn; IndexOut_L = Index;
             iIndexSC_L = iIndexSC;
 
             // This call runs with iOpt 2. bDef goes into the handler's bMinus slot, so only
@@ -495,11 +495,11 @@ namespace LibraryP2
             sLines = sLines_L;
             sType = sType_L;
             iIndexSC = iIndexSC_L;
-            Index22 = IndexIn_L; IndexOut = IndexOut_L;
+            IndexIn = IndexIn_L; IndexOut = IndexOut_L;
 
             // The record's line range is re-synchronised only when the type was known and an
             // element was attached. Otherwise sLines keeps the handler's result unchanged.
-            if (true == bRetValue && true == bDef) { ClassUtils.updatePCode2STR(Index22, ref IndexOut, ref sLines); }
+            if (true == bRetValue && true == bDef) { ClassUtils.updatePCode2STR(IndexIn, ref IndexOut, ref sLines); }
             // When the counts differ, Index keeps the handler's value and IndexOut is dropped.
             // When they are equal, the assignment changes nothing.
             if (Index != IndexOut)
